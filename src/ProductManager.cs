@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// Wraps the native product manager. It holds two native handles: its own pointer, and the upcast
 /// base pointer that SDObject keeps and releases.
 /// </summary>
-internal class ProductManager : SDObject, IProductManager {
+public class ProductManager : SDObject, IProductManager {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -2,6 +2,164 @@ using System.Collections.Generic;
 
 namespace SolneVan
 {
+    public interface IAdvertisementData : ISDObject
+    {
+        string Name { get; }
+        /// <summary>
+        /// The uuid that CreateWirelessCommunicationInterface takes to reach this device.
+        /// </summary>
+        string Id { get; }
+        string ManufacturingData { get; }
+    }
+
+    public interface IChirpToolResultList : ISDObject, System.Collections.IEnumerable
+    {
+        int Count { get; }
+    }
+
+    /// <summary>
+    /// A programmer link to one device, wired or wireless.
+    /// </summary>
+    public interface ICommunicationAdaptor : ISDObject
+    {
+        bool VerifyNvmWrites { get; set; }
+        bool MuteDuringCommunication { get; set; }
+        /// <summary>
+        /// The code of the last error raised by a call through this adaptor.
+        /// </summary>
+        int LastError { get; }
+        IDeviceInfo DetectDevice();
+        System.IAsyncResult BeginDetectDevice();
+        IDeviceInfo EndDetectDevice(System.IAsyncResult async);
+        bool CheckDevice();
+        System.IAsyncResult BeginCheckDevice();
+        bool EndCheckDevice(System.IAsyncResult async);
+        void CloseDevice();
+        void LockParameterAccess();
+        void UnlockParameterAccess(int key0, int key1, int key2, int key3);
+        void ClearBondTableOnDevice();
+        void EnterPairingMode();
+        void SetEventHandler(IEventHandler eventHandler);
+        void Connect();
+        void Disconnect();
+    }
+
+    public interface IConnectedDevice : ISDObject
+    {
+        string Name { get; }
+        string Id { get; }
+    }
+
+    public interface IConnectedDeviceList : ISDObject, System.Collections.IEnumerable
+    {
+        int Count { get; }
+    }
+
+    public interface IDeviceInfo : ISDObject
+    {
+        int LibraryId { get; }
+        int ProductId { get; }
+        int ChipId { get; }
+        int ChipVersion { get; }
+        int HybridId { get; }
+        string FirmwareId { get; }
+        string FirmwareVersion { get; }
+        int SerialId { get; }
+        bool IsValid { get; }
+        bool ParameterLockState { get; }
+        string RadioApplicationVersion { get; }
+        string RadioBootloaderVersion { get; }
+        string RadioSoftDeviceVersion { get; }
+        int HybridSerial { get; }
+        int HybridRevision { get; }
+        int HybridTester { get; }
+    }
+
+    public interface IEvent : ISDObject
+    {
+        EventType Type { get; }
+        string Data { get; }
+    }
+
+    public interface IEventHandler : ISDObject
+    {
+        /// <summary>
+        /// Returns the oldest queued event, waiting while there is none; null once Exit was called.
+        /// </summary>
+        IEvent GetEvent();
+        void Exit();
+    }
+
+    public interface IFreqPoint : ISDObject
+    {
+        double Frequency { get; }
+        double Magnitude { get; }
+        double Phase { get; }
+    }
+
+    public interface IFreqPointList : ISDObject, System.Collections.IEnumerable
+    {
+        int Count { get; }
+    }
+
+    public interface IGraph : ISDObject
+    {
+        GraphId Id { get; }
+        IParameterList GraphSettings { get; }
+        void SetDomain(int length, double[] data);
+        void CalculatePoints(int length, double[] data);
+    }
+
+    public interface IGraphDefinition : ISDObject
+    {
+        GraphId Id { get; }
+        IGraph CreateGraph();
+    }
+
+    public interface IGraphDefinitionList : ISDObject, System.Collections.IEnumerable
+    {
+        int Count { get; }
+        IGraphDefinition GetById(GraphId id);
+        bool ContainsId(GraphId id);
+    }
+
+    public interface IIndexedList : ISDObject, System.Collections.IEnumerable
+    {
+        int Count { get; }
+    }
+
+    public interface IIndexedTextList : ISDObject, System.Collections.IEnumerable
+    {
+        int Count { get; }
+    }
+
+    public interface ILibrary : ISDObject
+    {
+        int LibraryId { get; }
+        string Description { get; }
+        string PlatformName { get; }
+        bool HasKey { get; }
+        IProductDefinitionList Products { get; }
+        ITransducerModelList TransducerModels { get; }
+        void UnlockLibrary(string key);
+    }
+
+    public interface ILiveDisplay : ISDObject
+    {
+        string Name { get; }
+        LiveDisplayType Type { get; }
+        void Start();
+        string Read();
+        void Stop();
+    }
+
+    public interface ILiveDisplayList : ISDObject, System.Collections.IEnumerable
+    {
+        int Count { get; }
+        ILiveDisplay GetById(LiveDisplayType id);
+        bool ContainsId(LiveDisplayType id);
+    }
+
     /// <summary>
     /// Manufacturing and calibration surface for a single device, covering level detectors, tone
     /// generation, compensation gains and identity data.
@@ -246,6 +404,45 @@ namespace SolneVan
     public interface IiOSConnectedDeviceList : ISDObject, System.Collections.IEnumerable
     {
         int Count { get; }
+    }
+
+    public enum ChirpToolStatusType
+    {
+        kUnknownChirpToolStatus = 0,
+        kChirpToolNotRun = 1,
+        kChirpToolFinished = 2
+    }
+
+    /// <summary>
+    /// The programmer port a wired adaptor talks through; a device sits on each one.
+    /// </summary>
+    public enum CommunicationPort
+    {
+        kUnknownPort = 0,
+        kLeftPort = 1,
+        kRightPort = 2
+    }
+
+    public enum DeviceCompatibility
+    {
+        kUnknownCompatibility = 0,
+        kCompatible = 1,
+        kNeedsUpdate = 2,
+        kIncompatible = 3
+    }
+
+    public enum EventType
+    {
+        kUnknownEvent = 0,
+        kAdaptorStateChanged = 1,
+        kAcousticIndicatorPlayed = 2
+    }
+
+    public enum GraphId
+    {
+        kUnknownGraph = 0,
+        kFrequencyResponse = 1,
+        kInputOutput = 2
     }
 
     public enum InputSignalType

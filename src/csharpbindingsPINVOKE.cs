@@ -12,6 +12,100 @@ partial class csharpbindingsPINVOKE {
   /// </summary>
   protected static SWIGStringHelper swigStringHelper;
 
+  /// <summary>
+  /// Registers with the native library the callback through which it raises an error: the native
+  /// side passes the error's name and text, and the exception waits here until the wrapper's
+  /// pending-exception check rethrows it.
+  /// </summary>
+  protected class SWIGExceptionHelper {
+    public delegate void ExceptionDelegate(string message);
+
+    static ExceptionDelegate applicationDelegate = new ExceptionDelegate(SetPendingApplicationException);
+
+    [global::System.Runtime.InteropServices.DllImport("SDNative", EntryPoint="SWIGRegisterExceptionCallbacks_csharpbindings")]
+    public static extern void SWIGRegisterExceptionCallbacks_csharpbindings(ExceptionDelegate applicationDelegate);
+
+    static void SetPendingApplicationException(string message) {
+      SWIGPendingException.Set(new global::System.ApplicationException(message, SWIGPendingException.Retrieve()));
+    }
+
+    static SWIGExceptionHelper() {
+      SWIGRegisterExceptionCallbacks_csharpbindings(applicationDelegate);
+    }
+  }
+
+  /// <summary>
+  /// Holds the exception raised during the current native call, one per thread.
+  /// </summary>
+  public class SWIGPendingException {
+    [global::System.ThreadStatic]
+    private static global::System.Exception pendingException = null;
+    private static int numExceptionsPending = 0;
+    private static global::System.Object exceptionsLock = null;
+
+    public static bool Pending {
+      get {
+        bool pending = false;
+        if (numExceptionsPending > 0)
+          if (pendingException != null)
+            pending = true;
+        return pending;
+      }
+    }
+
+    public static void Set(global::System.Exception e) {
+      if (pendingException != null)
+        throw new global::System.ApplicationException("FATAL: An earlier pending exception from unmanaged code was missed and thus not thrown (" + pendingException.ToString() + ")", e);
+      pendingException = e;
+      lock(exceptionsLock) {
+        numExceptionsPending++;
+      }
+    }
+
+    public static global::System.Exception Retrieve() {
+      global::System.Exception e = null;
+      if (numExceptionsPending > 0) {
+        if (pendingException != null) {
+          e = pendingException;
+          pendingException = null;
+          lock(exceptionsLock) {
+            numExceptionsPending--;
+          }
+        }
+      }
+      return e;
+    }
+
+    static SWIGPendingException() {
+      exceptionsLock = new global::System.Object();
+    }
+  }
+
+  /// <summary>
+  /// Registers the callback through which the native library returns strings: it hands the
+  /// characters here and gets back a copy that the return marshaller then frees.
+  /// </summary>
+  protected class SWIGStringHelper {
+    public delegate string SWIGStringDelegate(string message);
+    static SWIGStringDelegate stringDelegate = new SWIGStringDelegate(CreateString);
+
+    [global::System.Runtime.InteropServices.DllImport("SDNative", EntryPoint="SWIGRegisterStringCallback_csharpbindings")]
+    public static extern void SWIGRegisterStringCallback_csharpbindings(SWIGStringDelegate stringDelegate);
+
+    static string CreateString(string cString) {
+      return cString;
+    }
+
+    static SWIGStringHelper() {
+      SWIGRegisterStringCallback_csharpbindings(stringDelegate);
+    }
+  }
+
+  static csharpbindingsPINVOKE() {
+    swigExceptionHelper = new SWIGExceptionHelper();
+    swigStringHelper = new SWIGStringHelper();
+  }
+
     /// <summary>
     /// Every import names the library "SDNative" with no extension. The platform loader resolves it
     /// at first call, so a missing or mismatched native library fails only then, with

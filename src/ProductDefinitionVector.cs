@@ -1,0 +1,170 @@
+namespace SolneVan {
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Collections.Generic;
+
+/// <summary>
+/// Read-only view over a native vector of product definitions. It holds only what enumeration needs: Count,
+/// the indexer and the enumerator.
+/// </summary>
+internal class ProductDefinitionVector : IDisposable, IEnumerable<ProductDefinition>, IEnumerable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  internal ProductDefinitionVector(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+  internal static HandleRef getCPtr(ProductDefinitionVector obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+  ~ProductDefinitionVector() {
+    Dispose();
+  }
+
+  /// <summary>
+  /// This class has no base pointer, unlike the SDObject wrappers. It frees only its own native
+  /// vector, and only when it owns it.
+  /// </summary>
+  public virtual void Dispose() {
+    bool lockTaken = false;
+    try {
+      System.Threading.Monitor.Enter(this, ref lockTaken);
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
+          csharpbindingsPINVOKE.delete_ProductDefinitionVector(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+    finally {
+      if (lockTaken) System.Threading.Monitor.Exit(this);
+    }
+  }
+
+  public ProductDefinition this[int index]  {
+    get {
+      return getitem(index);
+    }
+  }
+
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
+  IEnumerator<ProductDefinition> IEnumerable<ProductDefinition>.GetEnumerator() {
+    return new ProductDefinitionVectorEnumerator(this);
+  }
+
+  IEnumerator IEnumerable.GetEnumerator() {
+    return new ProductDefinitionVectorEnumerator(this);
+  }
+
+  /// <summary>
+  /// A foreach on the concrete type binds here and gets the typed enumerator directly. The two
+  /// explicit interface versions return the same type.
+  /// </summary>
+  public ProductDefinitionVectorEnumerator GetEnumerator() {
+    return new ProductDefinitionVectorEnumerator(this);
+  }
+
+  // Type-safe enumerator
+  /// Note that the IEnumerator documentation requires an InvalidOperationException to be thrown
+  /// whenever the collection is modified. This has been done for changes in the size of the
+  /// collection but not when one of the elements of the collection is modified as it is a bit
+  /// tricky to detect unmanaged code that modifies the collection under our feet.
+  public sealed class ProductDefinitionVectorEnumerator : IEnumerator<ProductDefinition>, IEnumerator {
+    /// <summary>
+    /// currentSize is the count when enumeration started. Any later change in size stops MoveNext
+    /// and makes Reset throw.
+    /// </summary>
+    private ProductDefinitionVector collectionRef;
+    private int currentIndex;
+    private object currentObject;
+    private int currentSize;
+
+    public ProductDefinitionVectorEnumerator(ProductDefinitionVector collection) {
+      collectionRef = collection;
+      currentIndex = -1;
+      currentObject = null;
+      currentSize = collectionRef.Count;
+    }
+
+    // Type-safe iterator Current
+    public ProductDefinition Current {
+      get {
+        if (currentIndex == -1)
+          throw new InvalidOperationException("Enumeration not started.");
+        if (currentIndex > currentSize - 1)
+          throw new InvalidOperationException("Enumeration finished.");
+        // After MoveNext returns false at the end, currentIndex stays on the last element and
+        // currentObject is null. So this check fires, not the one above.
+        if (currentObject == null)
+          throw new InvalidOperationException("Collection modified.");
+        return (ProductDefinition)currentObject;
+      }
+    }
+
+    // Type-unsafe IEnumerator.Current
+    object IEnumerator.Current {
+      get {
+        return Current;
+      }
+    }
+
+    public bool MoveNext() {
+      int size = collectionRef.Count;
+      // Example: with 3 elements, after index 2 the test 3 < 3 fails and the move stops. If an
+      // element was added meanwhile, size 4 differs from 3 and the move also stops.
+      bool moveOkay = (currentIndex+1 < size) && (size == currentSize);
+      if (moveOkay) {
+        currentIndex++;
+        // Each move reads through the indexer, which makes a native call and a new wrapper.
+        currentObject = collectionRef[currentIndex];
+      } else {
+        currentObject = null;
+      }
+      return moveOkay;
+    }
+
+    public void Reset() {
+      currentIndex = -1;
+      currentObject = null;
+      // The position is reset before the size check. Even when this throws, the enumerator sits
+      // before the first element.
+      if (collectionRef.Count != currentSize) { 
+        throw new InvalidOperationException("Collection modified.");
+      }
+    }
+
+    /// <summary>
+    /// Only local state is cleared; the collection is not disposed.
+    /// </summary>
+    public void Dispose() {
+        currentIndex = -1;
+        currentObject = null;
+    }
+  }
+
+  /// <summary>
+  /// Returns uint; Count casts it to int.
+  /// </summary>
+  private uint size() {
+    uint ret = csharpbindingsPINVOKE.ProductDefinitionVector_size(swigCPtr);
+    return ret;
+  }
+
+  private ProductDefinition getitem(int index) {
+    IntPtr cPtr = csharpbindingsPINVOKE.ProductDefinitionVector_getitem(swigCPtr, index);
+    ProductDefinition ret = (cPtr == IntPtr.Zero) ? null : new ProductDefinition(cPtr, true);
+    if (csharpbindingsPINVOKE.SWIGPendingException.Pending) throw csharpbindingsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+}
+
+}
