@@ -150,6 +150,25 @@ std::string Device::uuid() const {
   return text;
 }
 
+void writeManufacturerData(Device& device, int areaLength, int offset, int length, const unsigned char* data) {
+  if (offset < 0 || length < 0 || offset + length > areaLength)
+    fail("E_MANUFACTURER_DATA_BOUNDS", std::to_string(offset) + "+" + std::to_string(length) + " of " + std::to_string(areaLength));
+  if ((int)device.manufacturerData.size() < areaLength) device.manufacturerData.resize(areaLength);
+  if (length > 0 && !data) fail("E_INVALID_ARGUMENT", "no data");
+  std::copy(data, data + length, device.manufacturerData.begin() + offset);
+}
+int voiceAlertsUsedMemory(const Device& device) {
+  int used = 0;
+  for (auto& alert : device.voiceAlerts) used += (int)alert.size();
+  return used;
+}
+void storeVoiceAlert(Device& device, int length, const unsigned char* data) {
+  if (length <= 0 || !data) fail("E_INVALID_ARGUMENT", "empty voice alert");
+  if (voiceAlertsUsedMemory(device) + length > hw::kVoiceAlertMemory)
+    fail("E_VOICE_ALERT_MEMORY_FULL", std::to_string(length) + " bytes");
+  device.voiceAlerts.emplace_back(data, data + length);
+}
+
 Device& CommunicationAdaptor::dev() {
   t_adaptor = this;
   if (!device || (wireless && !connected)) fail("E_NOT_CONNECTED", interfaceName);

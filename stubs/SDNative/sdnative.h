@@ -213,7 +213,7 @@ struct Device {
   int currentMemory = 0;
   std::vector<unsigned char> manufacturerData;
   std::vector<std::vector<unsigned char>> voiceAlerts;
-  std::map<int, std::string> usageLog;  // LogType -> what that log has recorded since its reset
+  std::map<std::string, int> usage;  // what the device counted ("sessions", "configurations", ...) since a log reset
   int ardId = 0;
   bool muted = false, airplaneMode = false, rebooted = false;
   bool advertising = false, connected = false;
@@ -227,6 +227,12 @@ struct Device {
 Device& deviceAt(const std::string& interfaceName, int port);
 std::vector<Device*> allDevices();
 std::mutex& devicesMutex();
+// Shared by the product's and the manufacturing object's writes (core.cpp):
+// E_MANUFACTURER_DATA_BOUNDS outside the definition's area; E_VOICE_ALERT_MEMORY_FULL past the
+// hw::kVoiceAlertMemory bytes that all alerts share.
+void writeManufacturerData(Device& device, int areaLength, int offset, int length, const unsigned char* data);
+void storeVoiceAlert(Device& device, int length, const unsigned char* data);
+int voiceAlertsUsedMemory(const Device& device);
 
 // ---- Events (wireless.cpp) ----------------------------------------------------------------------
 struct Event : SDObject { int type = 0; std::string data; };  // EventType

@@ -15,6 +15,7 @@ void configureDevice(Product& product) {
   for (auto& p : product.systemMemory->parameters->items) device.memories[kSystemNvmMemory][p->def->id] = p->value;
   device.manufacturerData.resize(product.definition->manufacturerDataAreaLength);
   device.ardId = ardIdOf(product);
+  device.usage["configurations"]++;
 }
 
 }  // namespace sd
@@ -42,6 +43,6 @@ SD_OBJECT(Product)
 SD_ENTRY(int, Product_InitializeDevice, (void* h, void* a),
          Product& product = self<Product>(h);
          product.adaptor = handle<CommunicationAdaptor>(a);
-         product.adaptor->dev();
+         product.adaptor->dev().usage["sessions"]++;
          return 1;)
 SD_ENTRY(void, Product_ConfigureDevice, (void* h), configureDevice(self<Product>(h));)
