@@ -250,3 +250,13 @@ SD_ENTRY(int, AsyncResult_GetProgressValue, (void* h), return self<AsyncResult>(
 // The work already ran when Begin returned, so a cancel only marks the result.
 SD_ENTRY(void, AsyncResult_Cancel, (void* h), self<AsyncResult>(h).canceled = true;)
 SD_ENTRY(void, AsyncResult_GetResult, (void* h), endAsync(h);)
+
+// The vectors of doubles and strings that lists of values hand out through GetVector.
+SD_ENTRY(unsigned, doubleVector_size, (void* v), return (unsigned)static_cast<std::vector<double>*>(v)->size();)
+SD_ENTRY(double, doubleVector_getitem, (void* v, int i), auto& vec = *static_cast<std::vector<double>*>(v);
+         if (i < 0 || i >= (int)vec.size()) fail("E_INDEX_OUT_OF_RANGE", "index " + std::to_string(i));
+         return vec[i];)
+SD_ENTRY(unsigned, stringVector_size, (void* v), return (unsigned)static_cast<std::vector<std::string>*>(v)->size();)
+SD_ENTRY(const char*, stringVector_getitem, (void* v, int i), auto& vec = *static_cast<std::vector<std::string>*>(v);
+         if (i < 0 || i >= (int)vec.size()) fail("E_INDEX_OUT_OF_RANGE", "index " + std::to_string(i));
+         return str(vec[i]);)
