@@ -1554,7 +1554,7 @@ partial class csharpbindingsPINVOKE {
     public static extern string ProductDefinition__GetUpdateFirmwareVersion(global::System.Runtime.InteropServices.HandleRef jarg1);
 
     /// <summary>
-    /// Returns an int compatibility code for the device described by the DeviceInfo handle.
+    /// Returns an int compatibility code for the device reached through the CommunicationAdaptor handle.
     /// </summary>
     [global::System.Runtime.InteropServices.DllImport("SDNative", EntryPoint="CSharp_SolneVan_ProductDefinition_GetDeviceCompatibility")]
     public static extern int ProductDefinition_GetDeviceCompatibility(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
