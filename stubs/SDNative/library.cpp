@@ -1,5 +1,6 @@
 // STAND-IN for the native SDNative library (see sdnative.h): the product library file, its
 // product definitions and transducer models. The file format is described in sdnative.h.
+#include <algorithm>
 #include <fstream>
 #include <sstream>
 
@@ -35,7 +36,7 @@ struct Reader {
   }
   int integer(const std::string& text) const {
     double value = number(text);
-    if (value != (int)value) malformed("'" + text + "' is not an integer");
+    if (!(value >= -2147483648.0 && value <= 2147483647.0) || value != (int)value) malformed("'" + text + "' is not an integer");
     return (int)value;
   }
   int parameterType(const std::string& text) const {
@@ -83,6 +84,9 @@ Ptr<Library> loadLibrary(const std::string& path) {
       product->numberOfMemories = r.integer(f[3]);
       product->manufacturerDataAreaLength = r.integer(f[4]);
       if (product->numberOfMemories < 1 || product->numberOfMemories > 16) r.malformed("memories must be 1 to 16");
+      if (product->manufacturerDataAreaLength < 0) r.malformed("negative manufacturer data length");
+      for (auto& other : library->products->items)
+        if (other->productId == product->productId) r.malformed("a second product " + f[1]);
       if (f.size() == 8) {
         product->hasUpdate = true;
         product->updateFirmwareId = f[5];
@@ -123,6 +127,11 @@ Ptr<Library> loadLibrary(const std::string& path) {
         def.longModuleName = f[12];
         def.constant = r.integer(f[13]) != 0;
         if (def.min > def.max || def.def < def.min || def.def > def.max) r.malformed("default outside min..max");
+        size_t listed = def.type == kIndexedList ? def.listValues.size() : def.textValues.size();
+        if ((def.type == kIndexedList || def.type == kIndexedTextList) && (def.min < 0 || def.max >= listed))
+          r.malformed("index range outside the " + std::to_string(listed) + " values");
+        for (auto& other : f[1] == "memory" ? product->memoryParams : product->systemParams)
+          if (other.id == def.id) r.malformed("a second parameter " + def.id);
         (f[1] == "memory" ? product->memoryParams : product->systemParams).push_back(def);
       }
     } else if (kind == "model") {
@@ -130,6 +139,8 @@ Ptr<Library> loadLibrary(const std::string& path) {
       auto model = std::make_shared<TransducerModel>();
       model->id = f[1];
       model->type = r.integer(f[2]);
+      for (auto& other : library->transducerModels->items)
+        if (other->id == model->id && other->type == model->type) r.malformed("a second model " + f[1] + " of type " + f[2]);
       for (const std::string& id : split(f[3], ';'))
         if (!id.empty()) model->ardIds.push_back(r.integer(id));
       for (const std::string& point : split(f[4], ';')) {
@@ -147,6 +158,7 @@ Ptr<Library> loadLibrary(const std::string& path) {
       r.malformed("unknown record '" + kind + "'");
     }
   }
+  if (file.bad()) fail("E_FILE_NOT_FOUND", path + " cannot be read");  // e.g. a directory
   if (!haveLibrary) r.malformed("no 'library' record");
   return library;
 }
@@ -162,3 +174,70 @@ SD_ENTRY(void*, Library__GetProducts, (void* h), return out(self<Library>(h).pro
 SD_OBJECT(ProductDefinitionList)
 SD_ENTRY(int, ProductDefinitionList__GetCount, (void* h), return (int)self<ProductDefinitionList>(h).items.size();)
 SD_ENTRY(void*, ProductDefinitionList_GetItem, (void* h, unsigned index), return out(self<ProductDefinitionList>(h).at(index));)
+SD_ENTRY(void*, ProductDefinitionList_GetVector, (void* h), return &self<ProductDefinitionList>(h).items;)
+SD_VECTOR(ProductDefinitionVector, ProductDefinition)
+
+namespace sd {
+static Ptr<ProductDefinition> productById(void* list, int id) {
+  for (auto& p : self<ProductDefinitionList>(list).items)
+    if (p->productId == id) return p;
+  return nullptr;
+}
+static Ptr<TransducerModel> modelByIdAndType(void* list, const char* id, int type) {
+  for (auto& m : self<TransducerModelList>(list).items)
+    if (m->id == (id ? id : "") && m->type == type) return m;
+  return nullptr;
+}
+}  // namespace sd
+
+SD_ENTRY(void*, ProductDefinitionList_GetById, (void* h, int id), return out(productById(h, id));)
+SD_ENTRY(int, ProductDefinitionList_ContainsId, (void* h, int id), return productById(h, id) != nullptr;)
+
+SD_ENTRY(int, Library__GetLibraryId, (void* h), return self<Library>(h).libraryId;)
+SD_ENTRY(const char*, Library__GetDescription, (void* h), return str(self<Library>(h).description);)
+SD_ENTRY(const char*, Library__GetPlatformName, (void* h), return str(self<Library>(h).platformName);)
+SD_ENTRY(void*, Library__GetTransducerModels, (void* h), return out(self<Library>(h).transducerModels);)
+// No key is ever made, so no library is ever unlocked: HasKey is false and every key is refused.
+SD_ENTRY(int, Library__HasKey, (void* h), self<Library>(h); return 0;)
+SD_ENTRY(void, Library_UnlockLibrary, (void* h, const char* key), (void)key;
+         fail("E_LIBRARY_KEY_REFUSED", "library " + std::to_string(self<Library>(h).libraryId));)
+
+SD_ENTRY(int, ProductDefinition__GetLibraryId, (void* h), return self<ProductDefinition>(h).libraryId;)
+SD_ENTRY(int, ProductDefinition__GetProductId, (void* h), return self<ProductDefinition>(h).productId;)
+SD_ENTRY(const char*, ProductDefinition__GetDescription, (void* h), return str(self<ProductDefinition>(h).description);)
+SD_ENTRY(int, ProductDefinition__GetNumberOfMemories, (void* h), return self<ProductDefinition>(h).numberOfMemories;)
+SD_ENTRY(int, ProductDefinition__GetManufacturerDataAreaLength, (void* h), return self<ProductDefinition>(h).manufacturerDataAreaLength;)
+SD_ENTRY(int, ProductDefinition__HasUpdate, (void* h), return self<ProductDefinition>(h).hasUpdate;)
+SD_ENTRY(const char*, ProductDefinition__GetUpdateFirmwareId, (void* h), return str(self<ProductDefinition>(h).updateFirmwareId);)
+SD_ENTRY(const char*, ProductDefinition__GetUpdateFirmwareVersion, (void* h), return str(self<ProductDefinition>(h).updateFirmwareVersion);)
+SD_ENTRY(const char*, ProductDefinition__GetUpdateRadioApplicationVersion, (void* h),
+         return str(self<ProductDefinition>(h).updateRadioApplicationVersion);)
+
+SD_OBJECT(TransducerModelList)
+SD_ENTRY(int, TransducerModelList__GetCount, (void* h), return (int)self<TransducerModelList>(h).items.size();)
+SD_ENTRY(void*, TransducerModelList_GetItem, (void* h, unsigned index), return out(self<TransducerModelList>(h).at(index));)
+SD_ENTRY(void*, TransducerModelList_GetByIdAndType, (void* h, const char* id, int type), return out(modelByIdAndType(h, id, type));)
+SD_ENTRY(int, TransducerModelList_Contains, (void* h, const char* id, int type), return modelByIdAndType(h, id, type) != nullptr;)
+SD_ENTRY(void*, TransducerModelList_GetVector, (void* h), return &self<TransducerModelList>(h).items;)
+SD_VECTOR(TransducerModelVector, TransducerModel)
+
+SD_OBJECT(TransducerModel)
+SD_ENTRY(const char*, TransducerModel__GetId, (void* h), return str(self<TransducerModel>(h).id);)
+SD_ENTRY(int, TransducerModel__GetType, (void* h), return self<TransducerModel>(h).type;)
+SD_ENTRY(int, TransducerModel__GetArdIdLength, (void* h), return (int)self<TransducerModel>(h).ardIds.size();)
+// Copies the first min(length, ArdIdLength) ARD ids into data.
+SD_ENTRY(void, TransducerModel_ArdId, (void* h, int length, int* data), auto& ids = self<TransducerModel>(h).ardIds;
+         if (length < 0 || (length > 0 && !data)) fail("E_INVALID_ARGUMENT", "ARD id buffer of " + std::to_string(length));
+         std::copy(ids.begin(), ids.begin() + std::min<size_t>(length, ids.size()), data);)
+SD_ENTRY(void*, TransducerModel__GetData, (void* h), return out(self<TransducerModel>(h).data);)
+
+SD_OBJECT(FreqPointList)
+SD_ENTRY(int, FreqPointList__GetCount, (void* h), return (int)self<FreqPointList>(h).items.size();)
+SD_ENTRY(void*, FreqPointList_GetItem, (void* h, unsigned index), return out(self<FreqPointList>(h).at(index));)
+SD_ENTRY(void*, FreqPointList_GetVector, (void* h), return &self<FreqPointList>(h).items;)
+SD_VECTOR(FreqPointVector, FreqPoint)
+
+SD_OBJECT(FreqPoint)
+SD_ENTRY(double, FreqPoint__GetFrequency, (void* h), return self<FreqPoint>(h).frequency;)
+SD_ENTRY(double, FreqPoint__GetMagnitude, (void* h), return self<FreqPoint>(h).magnitude;)
+SD_ENTRY(double, FreqPoint__GetPhase, (void* h), return self<FreqPoint>(h).phase;)
