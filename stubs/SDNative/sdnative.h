@@ -48,6 +48,8 @@ constexpr int kVoiceAlertMemory = 4096;                // bytes of voice-alert m
 constexpr int kNumberOfLevelDetectors = 4;
 constexpr const char* kTestBoxNames[] = {"TB-1", "TB-2"};
 constexpr int kTestBoxCount = 2;
+constexpr double kTestBoxLevelMin = 0, kTestBoxLevelMax = 120;             // dB SPL a test box generates
+constexpr double kTestBoxFrequencyMin = 100, kTestBoxFrequencyMax = 10000;  // Hz a test box generates
 constexpr int kVolumeMin = -126, kVolumeMax = -1, kVolumeDefault = -20;
 constexpr int kBatteryLevel = 1250;  // millivolts the radio reports
 constexpr const char* kManufacturerName = "SolneVan";
