@@ -209,6 +209,7 @@ Ptr<Parameter> ParameterList::find(const std::string& id) const {
 }
 
 Device& Product::device() {
+  if (!adaptor) t_adaptor = closedAdaptor.get();
   if (!adaptor) fail("E_NOT_INITIALIZED", "product " + std::to_string(definition->productId));
   return adaptor->dev();
 }

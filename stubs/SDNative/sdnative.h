@@ -303,6 +303,7 @@ struct Product : SDObject {
   int currentMemory = 0;
   int inputSignal = 0;  // InputSignalType
   Ptr<CommunicationAdaptor> adaptor;  // the session's, set by InitializeDevice
+  Ptr<CommunicationAdaptor> closedAdaptor;  // the adaptor of a closed session: later device calls record their error on it
   Device& device();  // the session's device; no session: E_NOT_INITIALIZED
   ParameterMemory& memory(int space);  // kSystemNvmMemory/kSystemActiveMemory: system; else E_INVALID_MEMORY past the count
   std::map<int, Ptr<TransducerModel>> transducerModels;  // TransducerPort -> model set on it
