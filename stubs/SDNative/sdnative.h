@@ -48,6 +48,8 @@ constexpr int kVoiceAlertMemory = 4096;                // bytes of voice-alert m
 constexpr int kNumberOfLevelDetectors = 4;
 constexpr const char* kTestBoxNames[] = {"TB-1", "TB-2"};
 constexpr int kTestBoxCount = 2;
+constexpr double kTestBoxLevelMin = 0, kTestBoxLevelMax = 120;             // dB SPL a test box generates
+constexpr double kTestBoxFrequencyMin = 100, kTestBoxFrequencyMax = 10000;  // Hz a test box generates
 constexpr int kVolumeMin = -126, kVolumeMax = -1, kVolumeDefault = -20;
 constexpr int kBatteryLevel = 1250;  // millivolts the radio reports
 constexpr const char* kManufacturerName = "SolneVan";
@@ -303,6 +305,7 @@ struct Product : SDObject {
   int currentMemory = 0;
   int inputSignal = 0;  // InputSignalType
   Ptr<CommunicationAdaptor> adaptor;  // the session's, set by InitializeDevice
+  Ptr<CommunicationAdaptor> closedAdaptor;  // the adaptor of a closed session: later device calls record their error on it
   Device& device();  // the session's device; no session: E_NOT_INITIALIZED
   ParameterMemory& memory(int space);  // kSystemNvmMemory/kSystemActiveMemory: system; else E_INVALID_MEMORY past the count
   std::map<int, Ptr<TransducerModel>> transducerModels;  // TransducerPort -> model set on it
