@@ -12,10 +12,14 @@ static double doubleView(const Parameter& p) {
   const auto& list = p.def->listValues;
   return p.def->type == kIndexedList && p.value >= 0 && p.value < list.size() ? list[(size_t)p.value] : p.value;
 }
-// The sum of a device memory's stored values (the device keeps each value as written, list types as an index).
-static double deviceMemorySum(Device& device) {
+// The values stored in the device's current memory, by id (as written: list types as an index).
+static std::map<std::string, double> deviceMemory(const Device& device) {
+  auto stored = device.memories.find(device.currentMemory);
+  return stored == device.memories.end() ? std::map<std::string, double>() : stored->second;
+}
+static double deviceMemorySum(const Device& device) {
   double sum = 0;
-  for (auto& entry : device.memories[device.currentMemory]) sum += entry.second;
+  for (auto& entry : deviceMemory(device)) sum += entry.second;
   return sum;
 }
 static std::string number(double value) {
@@ -170,7 +174,7 @@ static void runChirpTool(Product& product) {
   if (fs <= 0) fail("E_INVALID_ARGUMENT", "sample rate " + number(fs));
   product.chirpFrequencyResponse.clear();
   product.chirpImpulseResponse.clear();
-  for (auto& value : device.memories[device.currentMemory]) product.chirpFrequencyResponse.push_back(value.second + fs / 1000);
+  for (auto& value : deviceMemory(device)) product.chirpFrequencyResponse.push_back(value.second + fs / 1000);
   for (double fr : product.chirpFrequencyResponse) sum += fr;
   for (size_t t = 0; t < product.chirpFrequencyResponse.size(); t++) product.chirpImpulseResponse.push_back(sum / fs / (t + 1));
   product.chirpToolStatus = 2;  // kChirpToolFinished

@@ -27,7 +27,7 @@ public class FeatureTests
     });
 
     static IProduct NewProduct() =>
-        ProductManager.GetInstance().LoadLibraryFromFile(LibraryPath.Value).Products.GetItem(0).CreateProduct();
+        ProductManager.GetInstance().LoadLibraryFromFile(LibraryPath.Value).Products.GetById(5).CreateProduct();
 
     // A product with an initialized and configured session on the interface's kUnknownPort device.
     static IProduct Session(string interfaceName, out ICommunicationAdaptor adaptor)
@@ -50,7 +50,8 @@ public class FeatureTests
     [Fact]
     public void J15_Graphs()
     {
-        IGraphDefinitionList graphs = NewProduct().Graphs;
+        IProduct product = NewProduct();
+        IGraphDefinitionList graphs = product.Graphs;
         Assert.Equal(2, graphs.Count);
         Assert.True(graphs.ContainsId(GraphId.kInputOutput));
         Assert.False(graphs.ContainsId(GraphId.kUnknownGraph));
@@ -66,6 +67,16 @@ public class FeatureTests
         var points = new double[3];
         io.CalculatePoints(3, points);
         Assert.Equal(new double[] { 54, 74, 94 }, points);
+        // The "memory" setting picks the memory the points come from: memory 1 with gain 30.
+        IParameterList settings = io.GraphSettings;
+        Assert.Equal(1, settings.Count);
+        Assert.True(settings.ContainsId("memory"));
+        IParameterMemory second = null;
+        foreach (IParameterMemory memory in product.Memories) second = memory;
+        second.Parameters.GetById("gain").DoubleValue = 30;
+        settings.GetById("memory").Value = 1;
+        io.CalculatePoints(3, points);
+        Assert.Equal(new double[] { 72, 92, 112 }, points);
         IGraph fr = graphs.GetById(GraphId.kFrequencyResponse).CreateGraph();
         fr.SetDomain(2, new double[] { 500, 2000 });
         fr.CalculatePoints(2, points);
