@@ -136,28 +136,36 @@ public class FeatureTests
     [Fact]
     public void J18_VoiceAlertsAndIndicators()
     {
-        IProduct product = Session("NOAHlink", out _);
+        IProduct product = Session("NOAHlink", out ICommunicationAdaptor adaptor);
         int used = product.ReadVoiceAlertsUsedMemory(), count = product.GetAlertsCount();
-        byte[] first = { 1, 2, 3, 4 }, second = { 200, 100, 50 };
+        byte[] first = { 1, 2, 3, 4 }, second = { 200, 100, 50 }, third = { 9, 8 };
         product.WriteVoiceAlert(first.Length, first);
         Assert.True(product.BeginWriteVoiceAlert(second.Length, second).IsCompleted);
+        IManufacturing manufacturing = ProductManager.GetInstance().GetManufacturing();
+        manufacturing.SetProduct(product);
+        manufacturing.WriteVoiceAlert(third.Length, third);
 
-        Assert.Equal(count + 2, product.GetAlertsCount());
-        Assert.Equal(used + 7, product.ReadVoiceAlertsUsedMemory());
-        Assert.Equal(used + 7, product.EndReadVoiceAlertsUsedMemory(product.BeginReadVoiceAlertsUsedMemory()));
+        Assert.Equal(count + 3, product.GetAlertsCount());
+        Assert.Equal(used + 9, product.ReadVoiceAlertsUsedMemory());
+        Assert.Equal(used + 9, product.EndReadVoiceAlertsUsedMemory(product.BeginReadVoiceAlertsUsedMemory()));
         int total = product.ReadVoiceAlertsTotalMemory();
-        Assert.True(total > used + 7);
+        Assert.True(total > used + 9);
         Assert.Equal(total, product.EndReadVoiceAlertsTotalMemory(product.BeginReadVoiceAlertsTotalMemory()));
 
-        var hashes = new byte[count + 2];
+        var hashes = new byte[count + 3];
         product.ReadVoiceAlertHashes(hashes.Length, hashes);
-        Assert.Equal(new[] { Hash(first), Hash(second) }, new[] { hashes[count], hashes[count + 1] });
-        var again = new byte[count + 2];
+        Assert.Equal(new[] { Hash(first), Hash(second), Hash(third) }, new[] { hashes[count], hashes[count + 1], hashes[count + 2] });
+        var again = new byte[count + 3];
         product.EndReadVoiceAlertHashes(product.BeginReadVoiceAlertHashes(again.Length), again.Length, again);
         Assert.Equal(hashes, again);
 
-        // Alerts are named "alert<n>" in write order; with no event handler set it plays unobserved.
+        // Alerts are named "alert<n>" in write order; playing one posts an event to the adaptor's handler.
+        IEventHandler events = ProductManager.GetInstance().GetEventHandler();
+        adaptor.SetEventHandler(events);
         product.PlayAcousticIndicator("alert" + (count + 1));
+        IEvent played = events.GetEvent();
+        Assert.Equal(EventType.kAcousticIndicatorPlayed, played.Type);
+        Assert.Equal("alert" + (count + 1), played.Data);
     }
 
     [Fact]
