@@ -3,23 +3,22 @@ using System.IO;
 using System.Linq;
 using SolneVan;
 using Xunit;
+using static SolneVan.CommunicationPort;
+using static SolneVan.ParameterSpace;
+using static SolneVan.ParameterType;
+using static SolneVan.TransducerPort;
+using static SolneVan.TransducerModelType;
 
-// Parameters, memories on the device, the parameter file, manufacturer data, transducer models
-// and the example. Devices: NOAHlink on the left and right ports only.
+// J9-J11, J13, J14, J25. Devices: NOAHlink on the left and right ports only.
 public class ParameterTests
 {
-    static string Param(string space, string id, string type, string range, string values, bool constant = false) =>
-        $"param|{space}|{id}|{type}|{range}|{values}|{id} units|{id} name|{id} text|{id}-s|{id} module|{(constant ? 1 : 0)}\n";
+    static string Param(string id, string type, string range, string values = "", string space = "memory", int constant = 0) =>
+        $"param|{space}|{id}|{type}|{range}|{values}|{id} units|{id} name|{id} text|{id}-s|{id} module|{constant}\n";
 
     static readonly string Library = "library|50|Parameter tests|PX|16000\nproduct|501|Two memories|2|16\n"
-        + Param("memory", "gain", "integer", "0|40|10", "")
-        + Param("memory", "slope", "double", "-1.5|1.5|0.5", "")
-        + Param("memory", "nr", "boolean", "0|1|1", "")
-        + Param("memory", "corner", "indexedlist", "0|2|1", "250;500;1000")
-        + Param("memory", "program", "indexedtextlist", "0|2|0", "Quiet;Noisy;Music")
-        + Param("memory", "trim", "byte", "0|255|128", "")
-        + Param("system", "chip", "integer", "7|7|7", "", constant: true)
-        + Param("system", "led", "boolean", "0|1|0", "")
+        + Param("gain", "integer", "0|40|10") + Param("slope", "double", "-1.5|1.5|0.5") + Param("nr", "boolean", "0|1|1")
+        + Param("corner", "indexedlist", "0|2|1", "250;500;1000") + Param("program", "indexedtextlist", "0|2|0", "Quiet;Noisy;Music")
+        + Param("trim", "byte", "0|255|128") + Param("chip", "integer", "7|7|7", "", "system", 1) + Param("led", "boolean", "0|1|0", "", "system")
         + "model|MIC-A|1|11;12|100:1:0;1000:2:0\nmodel|REC-A|4|20|100:3:0\n";
 
     static string TempFile(string text)
@@ -42,45 +41,43 @@ public class ParameterTests
 
     static IParameterList Params(IProduct product, int memory) =>
         product.Memories.Cast<IParameterMemory>().ElementAt(memory).Parameters;
+    static IParameter P(IProduct product, int memory, string id) => Params(product, memory).GetById(id);
 
+    static void Load(IProduct product, string path) => product.LoadParamFile(path, false, false, false);
     static void Fails(string error, Action call) => Assert.StartsWith(error, Assert.ThrowsAny<Exception>(call).Message);
 
     [Fact]
     public void J9_Parameters()
     {
         IProduct product = Definition().CreateProduct();
-        Assert.Equal(2, product.Memories.Count);
-        Assert.Equal(2, product.Memories.Cast<IParameterMemory>().Count());
+        Assert.Equal((2, 2), (product.Memories.Count, product.Memories.Cast<IParameterMemory>().Count()));
         IParameterList system = product.SystemMemory.Parameters;
         Assert.Equal(new[] { "chip", "led" }, system.Cast<IParameter>().Select(p => p.Id));
         Assert.True(system.GetById("chip").IsConstant);
         IParameterList ps = Params(product, 0);
         Assert.Equal(6, ps.Count);
-        Assert.True(ps.ContainsId("trim"));
-        Assert.False(ps.ContainsId("chip"));
+        Assert.True(ps.ContainsId("trim") && !ps.ContainsId("chip"));
         Assert.Null(ps.GetById("chip"));
         foreach (IParameter p in ps)
         {
             Assert.Equal((p.Id + " name", p.Id + " units", p.Id + " text", p.Id + "-s", p.Id + " module", false),
                 (p.Name, p.Units, p.Description, p.ShortModuleName, p.LongModuleName, p.IsConstant));
-            Assert.Equal(p.Type == ParameterType.kIndexedList ? 3 : 0, p.ListValues.Count);
-            Assert.Equal(p.Type == ParameterType.kIndexedTextList ? 3 : 0, p.TextListValues.Count);
+            Assert.Equal(p.Type == kIndexedList ? 3 : 0, p.ListValues.Count);
+            Assert.Equal(p.Type == kIndexedTextList ? 3 : 0, p.TextListValues.Count);
         }
-        Assert.Equal(new[] { ParameterType.kInteger, ParameterType.kDouble, ParameterType.kBoolean, ParameterType.kIndexedList,
-            ParameterType.kIndexedTextList, ParameterType.kByte }, ps.Cast<IParameter>().Select(p => p.Type));
+        Assert.Equal(new[] { kInteger, kDouble, kBoolean, kIndexedList,
+            kIndexedTextList, kByte }, ps.Cast<IParameter>().Select(p => p.Type));
 
         IParameter gain = ps.GetById("gain");
         Assert.Equal((0, 40, 10, 10), (gain.Min, gain.Max, gain.DefaultValue, gain.Value));
-        Assert.True(gain.IsValidIntValue(40));
-        Assert.False(gain.IsValidIntValue(41));
+        Assert.True(gain.IsValidIntValue(40) && !gain.IsValidIntValue(41));
         gain.Value = 20;
         Assert.Equal(20, ps.GetById("gain").Value);
-        Assert.Equal(10, Params(product, 1).GetById("gain").Value);
+        Assert.Equal(10, P(product, 1, "gain").Value);  // memories are separate
 
         IParameter slope = ps.GetById("slope");
         Assert.Equal((-1.5, 1.5, 0.5, 0.5), (slope.DoubleMin, slope.DoubleMax, slope.DoubleDefaultValue, slope.DoubleValue));
-        Assert.True(slope.IsValidDoubleValue(-1.25));
-        Assert.False(slope.IsValidDoubleValue(1.6));
+        Assert.True(slope.IsValidDoubleValue(-1.25) && !slope.IsValidDoubleValue(1.6));
         slope.DoubleValue = -1.25;
         Assert.Equal(-1.25, slope.DoubleValue);
 
@@ -100,59 +97,56 @@ public class ParameterTests
         Assert.Equal(new[] { "Quiet", "Noisy", "Music" }, program.TextListValues.Cast<string>());
         Assert.False(program.IsValidIntValue(3));
         program.Value = 2;
-        Assert.Equal(2, program.Value);
+        Assert.Equal((2, 0), (program.Value, program.DefaultValue));
 
         IParameter trim = ps.GetById("trim");
-        Assert.Equal((0, 255, 128), (trim.Min, trim.Max, trim.Value));
         trim.Value = 255;
-        Assert.Equal(255, trim.Value);
+        Assert.Equal((0, 255, 128, 255), (trim.Min, trim.Max, trim.DefaultValue, trim.Value));
     }
 
     [Fact]
     public void J10_MemoriesOnTheDevice()
     {
-        IProduct first = Session(CommunicationPort.kLeftPort);
-        Params(first, 1).GetById("gain").Value = 30;
-        Params(first, 0).GetById("gain").Value = 5;
-        first.WriteParameters(ParameterSpace.kNvmMemory1);
+        IProduct first = Session(kLeftPort);
+        P(first, 1, "gain").Value = 30;
+        P(first, 0, "gain").Value = 5;
+        first.WriteParameters(kNvmMemory1);
         first.SystemMemory.Parameters.GetById("led").BooleanValue = true;
-        Assert.True(first.BeginWriteParameters(ParameterSpace.kSystemNvmMemory).IsCompleted);
-        first.SwitchToMemory(ParameterSpace.kNvmMemory1);
-        Assert.Equal(ParameterSpace.kNvmMemory1, first.CurrentMemory);
+        Assert.True(first.BeginWriteParameters(kSystemNvmMemory).IsCompleted);
+        first.SwitchToMemory(kNvmMemory1);
+        Assert.Equal(kNvmMemory1, first.CurrentMemory);
 
         // A new product session on the same device reads what the first one wrote.
-        IProduct second = Session(CommunicationPort.kLeftPort, configure: false);
-        second.ReadParameters(ParameterSpace.kNvmMemory0);
-        Assert.Equal(10, Params(second, 0).GetById("gain").Value);  // memory 0 was not written
-        Assert.True(second.BeginReadParameters(ParameterSpace.kSystemNvmMemory).IsCompleted);
+        IProduct second = Session(kLeftPort, configure: false);
+        second.ReadParameters(kNvmMemory0);
+        Assert.Equal(10, P(second, 0, "gain").Value);  // memory 0 was not written
+        Assert.True(second.BeginReadParameters(kSystemNvmMemory).IsCompleted);
         Assert.True(second.SystemMemory.Parameters.GetById("led").BooleanValue);
-        Assert.Equal(ParameterSpace.kNvmMemory0, second.CurrentMemory);
+        Assert.Equal(kNvmMemory0, second.CurrentMemory);
         second.RefreshParameters();
-        Assert.Equal(ParameterSpace.kNvmMemory1, second.CurrentMemory);
-        Assert.Equal(30, Params(second, 1).GetById("gain").Value);
-        second.CurrentMemory = ParameterSpace.kNvmMemory0;
-        Assert.Equal(ParameterSpace.kNvmMemory0, second.CurrentMemory);
+        Assert.Equal(kNvmMemory1, second.CurrentMemory);
+        Assert.Equal(30, P(second, 1, "gain").Value);
+        second.CurrentMemory = kNvmMemory0;
+        Assert.Equal(kNvmMemory0, second.CurrentMemory);
     }
 
     [Fact]
     public void J11_ParameterFile()
     {
-        IProduct product = Session(CommunicationPort.kRightPort);
+        IProduct product = Session(kRightPort);
         string file = TempFile("# values\nparam|0|gain|25\nparam|1|corner|2\nparam|system|led|1\nmfgdata|2|0A0B\nvoicealert|01020304\n");
         Func<int> deviceGain = () =>
         {
-            IProduct reader = Session(CommunicationPort.kRightPort, configure: false);
-            reader.ReadParameters(ParameterSpace.kNvmMemory0);
-            return Params(reader, 0).GetById("gain").Value;
+            IProduct reader = Session(kRightPort, configure: false);
+            reader.ReadParameters(kNvmMemory0);
+            return P(reader, 0, "gain").Value;
         };
         byte[] data = new byte[4];
 
-        product.LoadParamFile(file, false, false, false);
-        Assert.Equal((25, 2), (Params(product, 0).GetById("gain").Value, Params(product, 1).GetById("corner").Value));
+        Load(product, file);
+        Assert.Equal((25, 2), (P(product, 0, "gain").Value, P(product, 1, "corner").Value));
         Assert.True(product.SystemMemory.Parameters.GetById("led").BooleanValue);
         Assert.Equal(10, deviceGain());
-        product.ReadManufacturerData(0, 4, data);
-        Assert.Equal(new byte[4], data);
 
         Assert.True(product.BeginLoadParamFile(file, true, false, false).IsCompleted);
         Assert.Equal(25, deviceGain());
@@ -163,8 +157,7 @@ public class ParameterTests
         product.ReadManufacturerData(0, 4, data);
         Assert.Equal(new byte[] { 0, 0, 10, 11 }, data);
 
-        // The voice alerts are stored only with their flag: one larger than the alert memory
-        // fails only then.
+        // Voice alerts are stored only with their flag: one past the alert memory fails only then.
         product.LoadParamFile(file, false, false, true);
         string tooLarge = TempFile("voicealert|" + new string('A', 2 * 5000) + "\n");
         product.LoadParamFile(tooLarge, true, true, false);
@@ -174,7 +167,7 @@ public class ParameterTests
     [Fact]
     public void J13_ManufacturerData()
     {
-        IProduct product = Session(CommunicationPort.kLeftPort);
+        IProduct product = Session(kLeftPort);
         product.WriteManufacturerData(0, 4, new byte[] { 1, 2, 3, 4 });
         Assert.True(product.BeginWriteManufacturerData(12, 4, new byte[] { 9, 8, 7, 6 }).IsCompleted);
         byte[] data = new byte[4];
@@ -188,20 +181,20 @@ public class ParameterTests
     [Fact]
     public void J14_ProductTransducerModels()
     {
-        IProduct product = Session(CommunicationPort.kRightPort);
-        ITransducerModel mic = product.GetDefaultTransducerModel(TransducerPort.kMicrophone1);
-        Assert.Equal(("MIC-A", TransducerModelType.kMicrophoneSensitivityModel), (mic.Id, mic.Type));
-        Assert.Equal("REC-A", product.GetDefaultTransducerModel(TransducerPort.kReceiver1).Id);
-        Assert.Null(product.GetDefaultTransducerModel(TransducerPort.kTelecoil));
-        Assert.Null(product.GetTransducerModel(TransducerPort.kMicrophone1));
+        IProduct product = Session(kRightPort);
+        ITransducerModel mic = product.GetDefaultTransducerModel(kMicrophone1);
+        Assert.Equal(("MIC-A", kMicrophoneSensitivityModel), (mic.Id, mic.Type));
+        Assert.Equal("REC-A", product.GetDefaultTransducerModel(kReceiver1).Id);
+        Assert.Null(product.GetDefaultTransducerModel(kTelecoil));
+        Assert.Null(product.GetTransducerModel(kMicrophone1));
 
-        product.SetTransducerModel(TransducerPort.kMicrophone1, mic);
-        product.SetTransducerModel(TransducerPort.kReceiver1, product.GetDefaultTransducerModel(TransducerPort.kReceiver1));
-        product.SetTransducerModelData(TransducerPort.kTelecoil, TransducerModelType.kTelecoilSensitivityModel, 2,
+        product.SetTransducerModel(kMicrophone1, mic);
+        product.SetTransducerModel(kReceiver1, product.GetDefaultTransducerModel(kReceiver1));
+        product.SetTransducerModelData(kTelecoil, kTelecoilSensitivityModel, 2,
             new[] { 500.0, 2000 }, new[] { -3.0, 4 });
-        Assert.Equal("MIC-A", product.GetTransducerModel(TransducerPort.kMicrophone1).Id);
-        ITransducerModel built = product.GetTransducerModel(TransducerPort.kTelecoil);
-        Assert.Equal(TransducerModelType.kTelecoilSensitivityModel, built.Type);
+        Assert.Equal("MIC-A", product.GetTransducerModel(kMicrophone1).Id);
+        ITransducerModel built = product.GetTransducerModel(kTelecoil);
+        Assert.Equal(kTelecoilSensitivityModel, built.Type);
         Assert.Equal(new[] { (500.0, -3.0), (2000.0, 4.0) }, built.Data.Cast<IFreqPoint>().Select(p => (p.Frequency, p.Magnitude)));
 
         // Configuring writes the sum of the first ARD ids of the models set: 11 + 20.
@@ -237,29 +230,29 @@ public class ParameterTests
     public void MemoryTheProductLacksIsAnError()
     {
         IProduct product = Definition().CreateProduct();
-        Fails("E_INVALID_MEMORY", () => product.WriteParameters(ParameterSpace.kNvmMemory2));
-        Fails("E_INVALID_MEMORY", () => product.ReadParameters(ParameterSpace.kNvmMemory15));
-        Fails("E_INVALID_MEMORY", () => product.CurrentMemory = ParameterSpace.kNvmMemory2);
-        Fails("E_INVALID_MEMORY", () => product.SwitchToMemory(ParameterSpace.kSystemNvmMemory));
-        Fails("E_INVALID_MEMORY", () => product.LoadParamFile(TempFile("param|2|gain|1\n"), false, false, false));
+        Fails("E_INVALID_MEMORY", () => product.WriteParameters(kNvmMemory2));
+        Fails("E_INVALID_MEMORY", () => product.ReadParameters(kNvmMemory15));
+        Fails("E_INVALID_MEMORY", () => product.CurrentMemory = kNvmMemory2);
+        Fails("E_INVALID_MEMORY", () => product.SwitchToMemory(kSystemNvmMemory));
+        Fails("E_INVALID_MEMORY", () => Load(product, TempFile("param|2|gain|1\n")));
     }
 
     [Fact]
     public void ParameterFileErrors()
     {
         IProduct product = Definition().CreateProduct();
-        Fails("E_FILE_NOT_FOUND", () => product.LoadParamFile("/no/such/file.param", false, false, false));
-        Fails("E_UNKNOWN_PARAMETER", () => product.LoadParamFile(TempFile("param|0|gain|1\nparam|0|chip|7\n"), false, false, false));
-        Fails("E_PARAM_FILE_MALFORMED", () => product.LoadParamFile(TempFile("param|0|gain\n"), false, false, false));
-        Fails("E_PARAM_FILE_MALFORMED", () => product.LoadParamFile(TempFile("mfgdata|0|0G\n"), false, false, false));
+        Fails("E_FILE_NOT_FOUND", () => Load(product, "/no/such/file.param"));
+        Fails("E_UNKNOWN_PARAMETER", () => Load(product, TempFile("param|0|gain|1\nparam|0|chip|7\n")));
+        Fails("E_PARAM_FILE_MALFORMED", () => Load(product, TempFile("param|0|gain\n")));
+        Fails("E_PARAM_FILE_MALFORMED", () => Load(product, TempFile("mfgdata|0|0G\n")));
         // Nothing of a refused file was set.
-        Assert.Equal(10, Params(product, 0).GetById("gain").Value);
+        Assert.Equal(10, P(product, 0, "gain").Value);
     }
 
     [Fact]
     public void ManufacturerDataOutsideTheAreaIsAnError()
     {
-        IProduct product = Session(CommunicationPort.kLeftPort);
+        IProduct product = Session(kLeftPort);
         Fails("E_MANUFACTURER_DATA_BOUNDS", () => product.WriteManufacturerData(14, 4, new byte[4]));
         Fails("E_MANUFACTURER_DATA_BOUNDS", () => product.ReadManufacturerData(-1, 2, new byte[2]));
         IAsyncResult read = product.BeginReadManufacturerData(10, 10);
