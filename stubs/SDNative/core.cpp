@@ -150,12 +150,21 @@ std::string Device::uuid() const {
   return text;
 }
 
-void writeManufacturerData(Device& device, int areaLength, int offset, int length, const unsigned char* data) {
+// The device's manufacturer data area of the definition's length, checked for offset..offset+length.
+static std::vector<unsigned char>& manufacturerArea(Device& device, int areaLength, int offset, int length) {
   if (offset < 0 || length < 0 || offset + length > areaLength)
     fail("E_MANUFACTURER_DATA_BOUNDS", std::to_string(offset) + "+" + std::to_string(length) + " of " + std::to_string(areaLength));
   if ((int)device.manufacturerData.size() < areaLength) device.manufacturerData.resize(areaLength);
+  return device.manufacturerData;
+}
+void writeManufacturerData(Device& device, int areaLength, int offset, int length, const unsigned char* data) {
+  auto& area = manufacturerArea(device, areaLength, offset, length);
   if (length > 0 && !data) fail("E_INVALID_ARGUMENT", "no data");
-  std::copy(data, data + length, device.manufacturerData.begin() + offset);
+  std::copy(data, data + length, area.begin() + offset);
+}
+std::vector<unsigned char> readManufacturerData(Device& device, int areaLength, int offset, int length) {
+  auto& area = manufacturerArea(device, areaLength, offset, length);
+  return std::vector<unsigned char>(area.begin() + offset, area.begin() + offset + length);
 }
 int voiceAlertsUsedMemory(const Device& device) {
   int used = 0;
@@ -167,6 +176,16 @@ void storeVoiceAlert(Device& device, int length, const unsigned char* data) {
   if (voiceAlertsUsedMemory(device) + length > hw::kVoiceAlertMemory)
     fail("E_VOICE_ALERT_MEMORY_FULL", std::to_string(length) + " bytes");
   device.voiceAlerts.emplace_back(data, data + length);
+}
+
+std::map<std::string, double> Device::currentValues() const {
+  auto stored = memories.find(currentMemory);
+  return stored == memories.end() ? std::map<std::string, double>() : stored->second;
+}
+double Device::currentMemorySum() const {
+  double sum = 0;
+  for (auto& entry : currentValues()) sum += entry.second;
+  return sum;
 }
 
 Device& CommunicationAdaptor::dev() {
@@ -220,16 +239,21 @@ ParameterMemory& Product::memory(int space) {
   return *memories->items[space];
 }
 
+Ptr<ParameterList> parametersOf(const Ptr<ProductDefinition>& owner, const std::vector<ParamDef>& defs) {
+  auto list = std::make_shared<ParameterList>();
+  for (const ParamDef& def : defs) {
+    auto parameter = std::make_shared<Parameter>();
+    parameter->definition = owner;
+    parameter->def = &def;
+    parameter->value = def.def;
+    list->items.push_back(parameter);
+  }
+  return list;
+}
 static Ptr<ParameterMemory> memoryOf(const Ptr<ProductDefinition>& definition, const std::vector<ParamDef>& defs, int space) {
   auto memory = std::make_shared<ParameterMemory>();
   memory->space = space;
-  for (const ParamDef& def : defs) {
-    auto parameter = std::make_shared<Parameter>();
-    parameter->definition = definition;
-    parameter->def = &def;
-    parameter->value = def.def;
-    memory->parameters->items.push_back(parameter);
-  }
+  memory->parameters = parametersOf(definition, defs);
   return memory;
 }
 Ptr<Product> createProduct(const Ptr<ProductDefinition>& definition) {
@@ -255,9 +279,7 @@ SD_ENTRY(void, AsyncResult_GetResult, (void* h), endAsync(h);)
 // The vectors of doubles and strings that lists of values hand out through GetVector.
 SD_ENTRY(unsigned, doubleVector_size, (void* v), return (unsigned)static_cast<std::vector<double>*>(v)->size();)
 SD_ENTRY(double, doubleVector_getitem, (void* v, int i), auto& vec = *static_cast<std::vector<double>*>(v);
-         if (i < 0 || i >= (int)vec.size()) fail("E_INDEX_OUT_OF_RANGE", "index " + std::to_string(i));
-         return vec[i];)
+         return vec[checkIndex(i, vec.size())];)
 SD_ENTRY(unsigned, stringVector_size, (void* v), return (unsigned)static_cast<std::vector<std::string>*>(v)->size();)
 SD_ENTRY(const char*, stringVector_getitem, (void* v, int i), auto& vec = *static_cast<std::vector<std::string>*>(v);
-         if (i < 0 || i >= (int)vec.size()) fail("E_INDEX_OUT_OF_RANGE", "index " + std::to_string(i));
-         return str(vec[i]);)
+         return str(vec[checkIndex(i, vec.size())]);)

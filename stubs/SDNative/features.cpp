@@ -7,21 +7,6 @@
 
 namespace sd {
 
-// A parameter's double view: a kIndexedList gives the listed value at its index, any other type its value.
-static double doubleView(const Parameter& p) {
-  const auto& list = p.def->listValues;
-  return p.def->type == kIndexedList && p.value >= 0 && p.value < list.size() ? list[(size_t)p.value] : p.value;
-}
-// The values stored in the device's current memory, by id (as written: list types as an index).
-static std::map<std::string, double> deviceMemory(const Device& device) {
-  auto stored = device.memories.find(device.currentMemory);
-  return stored == device.memories.end() ? std::map<std::string, double>() : stored->second;
-}
-static double deviceMemorySum(const Device& device) {
-  double sum = 0;
-  for (auto& entry : deviceMemory(device)) sum += entry.second;
-  return sum;
-}
 static std::string number(double value) {
   char text[32];
   snprintf(text, sizeof text, "%g", value);
@@ -36,7 +21,7 @@ struct Graph : SDObject {
   // each setting keeps alive. One setting, "memory": the memory the points are calculated from
   // (integer, 0 .. the product's memories - 1, default the product's memory when the graph was made).
   Ptr<ProductDefinition> settingDefs = std::make_shared<ProductDefinition>();
-  Ptr<ParameterList> settings = std::make_shared<ParameterList>();
+  Ptr<ParameterList> settings;
   std::vector<double> domain;
   bool hasDomain = false;
 };
@@ -60,13 +45,7 @@ static Ptr<Graph> createGraph(const GraphDefinition& definition) {
   memory.description = "The memory whose values the graph points are calculated from";
   memory.shortModuleName = memory.longModuleName = "Graph";
   graph->settingDefs->memoryParams.push_back(memory);
-  for (const ParamDef& def : graph->settingDefs->memoryParams) {
-    auto setting = std::make_shared<Parameter>();
-    setting->definition = graph->settingDefs;
-    setting->def = &def;
-    setting->value = def.def;
-    graph->settings->items.push_back(setting);
-  }
+  graph->settings = parametersOf(graph->settingDefs, graph->settingDefs->memoryParams);
   return graph;
 }
 
@@ -78,7 +57,7 @@ static void calculatePoints(Graph& graph, int length, double* data) {
   if (length < 0 || length > (int)graph.domain.size() || (length > 0 && !data))
     fail("E_INVALID_ARGUMENT", std::to_string(length) + " points for a domain of " + std::to_string(graph.domain.size()));
   double g = 0;
-  for (auto& p : graph.product->memory((int)graph.settings->find("memory")->value).parameters->items) g += doubleView(*p);
+  for (auto& p : graph.product->memory((int)graph.settings->find("memory")->value).parameters->items) g += doubleView(*p->def, p->value);
   for (int i = 0; i < length; i++) {
     double x = graph.domain[i];
     data[i] = graph.id == 2 ? x + g : graph.id == 1 ? g + x / 1000 : g;
@@ -99,7 +78,7 @@ struct LiveDisplayList : ListOf<LiveDisplay> {};
 static std::string readLiveDisplay(LiveDisplay& display) {
   if (!display.started) fail("E_LIVE_DISPLAY_NOT_STARTED", display.def.name);
   Device& device = display.product->device();
-  return display.def.name + "=" + number(10.0 * display.product->inputSignal + deviceMemorySum(device));
+  return display.def.name + "=" + number(10.0 * display.product->inputSignal + device.currentMemorySum());
 }
 
 // ---- Device logs --------------------------------------------------------------------------------
@@ -174,7 +153,7 @@ static void runChirpTool(Product& product) {
   if (fs <= 0) fail("E_INVALID_ARGUMENT", "sample rate " + number(fs));
   product.chirpFrequencyResponse.clear();
   product.chirpImpulseResponse.clear();
-  for (auto& value : deviceMemory(device)) product.chirpFrequencyResponse.push_back(value.second + fs / 1000);
+  for (auto& value : device.currentValues()) product.chirpFrequencyResponse.push_back(value.second + fs / 1000);
   for (double fr : product.chirpFrequencyResponse) sum += fr;
   for (size_t t = 0; t < product.chirpFrequencyResponse.size(); t++) product.chirpImpulseResponse.push_back(sum / fs / (t + 1));
   product.chirpToolStatus = 2;  // kChirpToolFinished
@@ -184,6 +163,17 @@ static Ptr<ChirpToolResultList> chirpResult(const Product& product, const std::v
   auto list = std::make_shared<ChirpToolResultList>();
   list->items = values;
   return list;
+}
+
+static Ptr<GraphDefinition> graphById(void* list, int id) {
+  for (auto& d : self<GraphDefinitionList>(list).items)
+    if (d->id == id) return d;
+  return nullptr;
+}
+static Ptr<LiveDisplay> displayByType(void* list, int type) {
+  for (auto& d : self<LiveDisplayList>(list).items)
+    if (d->def.type == type) return d;
+  return nullptr;
 }
 
 }  // namespace sd
@@ -199,12 +189,8 @@ SD_ENTRY(void*, Product__GetGraphs, (void* h), auto& product = handle<Product>(h
          return out(list);)
 SD_ENTRY(int, GraphDefinitionList__GetCount, (void* h), return (int)self<GraphDefinitionList>(h).items.size();)
 SD_ENTRY(void*, GraphDefinitionList_GetItem, (void* h, unsigned index), return out(self<GraphDefinitionList>(h).at(index));)
-SD_ENTRY(void*, GraphDefinitionList_GetById, (void* h, int id),
-         for (auto& d : self<GraphDefinitionList>(h).items) if (d->id == id) return out(d);
-         return (void*)nullptr;)
-SD_ENTRY(int, GraphDefinitionList_ContainsId, (void* h, int id),
-         for (auto& d : self<GraphDefinitionList>(h).items) if (d->id == id) return 1;
-         return 0;)
+SD_ENTRY(void*, GraphDefinitionList_GetById, (void* h, int id), return out(graphById(h, id));)
+SD_ENTRY(int, GraphDefinitionList_ContainsId, (void* h, int id), return graphById(h, id) != nullptr;)
 SD_ENTRY(void*, GraphDefinitionList_GetVector, (void* h), return &self<GraphDefinitionList>(h).items;)
 SD_ENTRY(int, GraphDefinition__GetId, (void* h), return self<GraphDefinition>(h).id;)
 SD_ENTRY(void*, GraphDefinition_CreateGraph, (void* h), return out(createGraph(self<GraphDefinition>(h)));)
@@ -223,12 +209,8 @@ SD_ENTRY(void*, Product__GetLiveDisplays, (void* h), auto& product = handle<Prod
          return out(list);)
 SD_ENTRY(int, LiveDisplayList__GetCount, (void* h), return (int)self<LiveDisplayList>(h).items.size();)
 SD_ENTRY(void*, LiveDisplayList_GetItem, (void* h, unsigned index), return out(self<LiveDisplayList>(h).at(index));)
-SD_ENTRY(void*, LiveDisplayList_GetById, (void* h, int type),
-         for (auto& d : self<LiveDisplayList>(h).items) if (d->def.type == type) return out(d);
-         return (void*)nullptr;)
-SD_ENTRY(int, LiveDisplayList_ContainsId, (void* h, int type),
-         for (auto& d : self<LiveDisplayList>(h).items) if (d->def.type == type) return 1;
-         return 0;)
+SD_ENTRY(void*, LiveDisplayList_GetById, (void* h, int type), return out(displayByType(h, type));)
+SD_ENTRY(int, LiveDisplayList_ContainsId, (void* h, int type), return displayByType(h, type) != nullptr;)
 SD_ENTRY(void*, LiveDisplayList_GetVector, (void* h), return &self<LiveDisplayList>(h).items;)
 SD_ENTRY(const char*, LiveDisplay__GetName, (void* h), return str(self<LiveDisplay>(h).def.name);)
 SD_ENTRY(int, LiveDisplay__GetType, (void* h), return self<LiveDisplay>(h).def.type;)
@@ -274,6 +256,5 @@ SD_ENTRY(void*, Product__GetChirpToolFrequencyResponse, (void* h), Product& p = 
 SD_ENTRY(void*, Product__GetChirpToolImpulseResponse, (void* h), Product& p = self<Product>(h); return out(chirpResult(p, p.chirpImpulseResponse));)
 SD_ENTRY(int, ChirpToolResultList__GetCount, (void* h), return (int)self<ChirpToolResultList>(h).items.size();)
 SD_ENTRY(double, ChirpToolResultList_GetItem, (void* h, unsigned index), auto& items = self<ChirpToolResultList>(h).items;
-         if (index >= items.size()) fail("E_INDEX_OUT_OF_RANGE", "index " + std::to_string(index));
-         return items[index];)
+         return items[checkIndex(index, items.size())];)
 SD_ENTRY(void*, ChirpToolResultList_GetVector, (void* h), return &self<ChirpToolResultList>(h).items;)

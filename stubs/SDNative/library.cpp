@@ -17,6 +17,16 @@ std::vector<std::string> split(const std::string& text, char separator) {
   return fields;
 }
 
+bool parseNumber(const std::string& text, double& value) {
+  try {
+    size_t used = 0;
+    value = std::stod(text, &used);
+    return used == text.size();
+  } catch (...) {
+    return false;
+  }
+}
+
 namespace {
 
 struct Reader {
@@ -26,13 +36,9 @@ struct Reader {
     fail("E_LIBRARY_MALFORMED", path + " line " + std::to_string(line) + ": " + why);
   }
   double number(const std::string& text) const {
-    try {
-      size_t used = 0;
-      double value = std::stod(text, &used);
-      if (used == text.size()) return value;
-    } catch (...) {
-    }
-    malformed("'" + text + "' is not a number");
+    double value;
+    if (!parseNumber(text, value)) malformed("'" + text + "' is not a number");
+    return value;
   }
   int integer(const std::string& text) const {
     double value = number(text);

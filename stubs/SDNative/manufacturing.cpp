@@ -26,7 +26,7 @@ struct TestBox : SDObject {
   enum { kNoSignal, kPureTone, kComplexSignal } signal = kNoSignal;
   double level = hw::kTestBoxLevelMin, frequency = hw::kTestBoxFrequencyMin;
   Ptr<ProductDefinition> settingDefs = std::make_shared<ProductDefinition>();  // owns the settings' ParamDefs (systemParams)
-  Ptr<ParameterList> settings = std::make_shared<ParameterList>();  // Level, Frequency, MagneticField (read-only)
+  Ptr<ParameterList> settings;  // Level, Frequency, MagneticField (read-only)
   void requireOpen() const {
     if (!open) fail("E_TEST_BOX_CLOSED", name);
   }
@@ -65,11 +65,7 @@ struct Manufacturing : SDObject {
   // device gain = 0 while prepared for modeling, else the sum of the values in the device's current memory
   double deviceGain() {
     Device& d = dev();
-    double sum = 0;
-    auto memory = d.memories.find(d.currentMemory);
-    if (!modeling && memory != d.memories.end())
-      for (auto& value : memory->second) sum += value.second;
-    return sum;
+    return modeling ? 0 : d.currentMemorySum();
   }
   // preamp gain(port) = device gain + the port's number
   double preampGain(int port) {
@@ -121,12 +117,7 @@ static Ptr<TestBox> makeTestBox(const std::string& name, const Ptr<Manufacturing
   def("Level", kDouble, hw::kTestBoxLevelMin, hw::kTestBoxLevelMax, "dB SPL", "Level of the generated signal");
   def("Frequency", kDouble, hw::kTestBoxFrequencyMin, hw::kTestBoxFrequencyMax, "Hz", "Frequency of the pure tone");
   def("MagneticField", kBoolean, 0, 1, "", "Generates a magnetic field instead of sound");
-  for (const ParamDef& d : box->settingDefs->systemParams) {
-    auto p = std::make_shared<Parameter>();
-    p->definition = box->settingDefs;
-    p->def = &d;
-    box->settings->items.push_back(p);
-  }
+  box->settings = parametersOf(box->settingDefs, box->settingDefs->systemParams);
   box->sync();
   return box;
 }

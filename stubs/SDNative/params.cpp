@@ -19,6 +19,12 @@ namespace sd {
 
 // The ARD id configuring writes: the sum of the first ARD id of each model set on the product
 // (a model without ARD ids counts 0).
+// The double view: the listed value at the index for kIndexedList, the value itself otherwise.
+double doubleView(const ParamDef& def, double value) {
+  if (def.type == kIndexedList && value >= 0 && value < def.listValues.size()) return def.listValues[(size_t)value];
+  return value;
+}
+
 int ardIdOf(const Product& product) {
   int sum = 0;
   for (auto& entry : product.transducerModels)
@@ -29,12 +35,6 @@ int ardIdOf(const Product& product) {
 namespace {
 
 bool isWhole(int type) { return type != kDouble; }
-
-// The double view: the listed value at the index for kIndexedList, the value itself otherwise.
-double doubleView(const ParamDef& def, double value) {
-  if (def.type == kIndexedList && value >= 0 && value < def.listValues.size()) return def.listValues[(size_t)value];
-  return value;
-}
 
 // A value (the stored form: an index for list types, 0/1 for boolean) is valid when it lies in
 // min..max and, for every type but kDouble, is a whole number.
@@ -99,14 +99,9 @@ std::vector<unsigned char> hexBytes(const std::string& text, const std::function
 }
 
 double number(const std::string& text, const std::function<void()>& malformed) {
-  try {
-    size_t used = 0;
-    double value = std::stod(text, &used);
-    if (used == text.size()) return value;
-  } catch (...) {
-  }
-  malformed();
-  return 0;
+  double value = 0;
+  if (!parseNumber(text, value)) malformed();
+  return value;
 }
 
 void loadParamFile(Product& product, const std::string& path, bool configure, bool manufacturerData, bool voiceAlerts) {
@@ -147,11 +142,7 @@ void loadParamFile(Product& product, const std::string& path, bool configure, bo
 // ---- Manufacturer data: the device's area of the definition's length ----
 std::vector<unsigned char> readManufacturerData(Product& product, int offset, int length) {
   Device& device = product.device();
-  int area = product.definition->manufacturerDataAreaLength;
-  if (offset < 0 || length < 0 || offset + length > area)
-    fail("E_MANUFACTURER_DATA_BOUNDS", std::to_string(offset) + "+" + std::to_string(length) + " of " + std::to_string(area));
-  if ((int)device.manufacturerData.size() < area) device.manufacturerData.resize(area);
-  return std::vector<unsigned char>(device.manufacturerData.begin() + offset, device.manufacturerData.begin() + offset + length);
+  return sd::readManufacturerData(device, product.definition->manufacturerDataAreaLength, offset, length);
 }
 void copyOut(const std::vector<unsigned char>& bytes, int length, unsigned char* data) {
   if (length < 0 || length > (int)bytes.size() || (length > 0 && !data)) fail("E_INVALID_ARGUMENT", "length " + std::to_string(length));
@@ -234,17 +225,15 @@ SD_ENTRY(void*, Parameter__GetListValues, (void* h), auto list = std::make_share
 SD_ENTRY(void*, Parameter__GetTextListValues, (void* h), auto list = std::make_shared<IndexedTextList>();
          list->items = def(h).textValues; return out(list);)
 
-template <class T> static T itemOf(const std::vector<T>& items, unsigned index) {
-  if (index >= items.size()) fail("E_INDEX_OUT_OF_RANGE", "index " + std::to_string(index));
-  return items[index];
-}
 SD_OBJECT(IndexedList)
 SD_ENTRY(int, IndexedList__GetCount, (void* h), return (int)self<IndexedList>(h).items.size();)
-SD_ENTRY(double, IndexedList_GetItem, (void* h, unsigned index), return itemOf(self<IndexedList>(h).items, index);)
+SD_ENTRY(double, IndexedList_GetItem, (void* h, unsigned index), auto& items = self<IndexedList>(h).items;
+         return items[checkIndex(index, items.size())];)
 SD_ENTRY(void*, IndexedList_GetVector, (void* h), return &self<IndexedList>(h).items;)
 SD_OBJECT(IndexedTextList)
 SD_ENTRY(int, IndexedTextList__GetCount, (void* h), return (int)self<IndexedTextList>(h).items.size();)
-SD_ENTRY(const char*, IndexedTextList_GetItem, (void* h, unsigned index), return str(itemOf(self<IndexedTextList>(h).items, index));)
+SD_ENTRY(const char*, IndexedTextList_GetItem, (void* h, unsigned index), auto& items = self<IndexedTextList>(h).items;
+         return str(items[checkIndex(index, items.size())]);)
 SD_ENTRY(void*, IndexedTextList_GetVector, (void* h), return &self<IndexedTextList>(h).items;)
 
 // ---- Memories on the device ----

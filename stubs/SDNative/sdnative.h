@@ -89,12 +89,15 @@ template <class T> Ptr<T>& handle(void* h) {
 template <class T> T& self(void* h) { return *handle<T>(h); }
 template <class T> void* out(const Ptr<T>& p) { return p ? new Ptr<T>(p) : nullptr; }
 
+// An index into a list or vector of the given size; past the end is E_INDEX_OUT_OF_RANGE.
+inline size_t checkIndex(long long index, size_t size) {
+  if (index < 0 || index >= (long long)size) fail("E_INDEX_OUT_OF_RANGE", "index " + std::to_string(index));
+  return (size_t)index;
+}
+
 template <class T> struct ListOf : SDObject {
   std::vector<Ptr<T>> items;
-  Ptr<T> at(unsigned index) const {
-    if (index >= items.size()) fail("E_INDEX_OUT_OF_RANGE", "index " + std::to_string(index));
-    return items[index];
-  }
+  Ptr<T> at(unsigned index) const { return items[checkIndex(index, items.size())]; }
 };
 
 struct CommunicationAdaptor;
@@ -125,8 +128,7 @@ template <class R, class F> R guard(F f) {
 #define SD_VECTOR(V, T)                                                                             \
   SD_ENTRY(unsigned, V##_size, (void* v), return (unsigned)static_cast<std::vector<sd::Ptr<sd::T>>*>(v)->size();) \
   SD_ENTRY(void*, V##_getitem, (void* v, int i), auto& vec = *static_cast<std::vector<sd::Ptr<sd::T>>*>(v);     \
-           if (i < 0 || i >= (int)vec.size()) sd::fail("E_INDEX_OUT_OF_RANGE", "index " + std::to_string(i));   \
-           return sd::out(vec[i]);)
+           return sd::out(vec[sd::checkIndex(i, vec.size())]);)
 
 namespace sd {
 
@@ -225,6 +227,8 @@ struct Device {
   int streamAddress = 0, streamChannelList = 0;
   std::vector<unsigned char> streamKey;
   std::string uuid() const;  // the id a wireless scan reports for this device
+  std::map<std::string, double> currentValues() const;  // the values stored in the current memory, by id
+  double currentMemorySum() const;                      // the sum of those values
 };
 Device& deviceAt(const std::string& interfaceName, int port);
 std::vector<Device*> allDevices();
@@ -233,6 +237,7 @@ std::mutex& devicesMutex();
 // E_MANUFACTURER_DATA_BOUNDS outside the definition's area; E_VOICE_ALERT_MEMORY_FULL past the
 // hw::kVoiceAlertMemory bytes that all alerts share.
 void writeManufacturerData(Device& device, int areaLength, int offset, int length, const unsigned char* data);
+std::vector<unsigned char> readManufacturerData(Device& device, int areaLength, int offset, int length);
 void storeVoiceAlert(Device& device, int length, const unsigned char* data);
 int voiceAlertsUsedMemory(const Device& device);
 
@@ -290,6 +295,10 @@ struct Parameter : SDObject {
 struct ParameterList : ListOf<Parameter> {
   Ptr<Parameter> find(const std::string& id) const;
 };
+// One parameter for each definition, at its default; owner keeps the definitions alive (core.cpp).
+Ptr<ParameterList> parametersOf(const Ptr<ProductDefinition>& owner, const std::vector<ParamDef>& defs);
+// The double view of a stored value: the listed value at the index for kIndexedList (params.cpp).
+double doubleView(const ParamDef& def, double value);
 struct ParameterMemory : SDObject {
   int space = 0;  // ParameterSpace of this memory
   Ptr<ParameterList> parameters = std::make_shared<ParameterList>();
@@ -316,5 +325,6 @@ Ptr<Product> createProduct(const Ptr<ProductDefinition>& definition);
 void configureDevice(Product& product);  // writes ids, every memory, system memory and ARD id
 int ardIdOf(const Product& product);     // the ARD id that configuring writes (params.cpp)
 std::vector<std::string> split(const std::string& text, char separator);  // library.cpp
+bool parseNumber(const std::string& text, double& value);  // the whole text is a number (library.cpp)
 
 }  // namespace sd

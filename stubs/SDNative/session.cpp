@@ -99,6 +99,12 @@ static std::string macAddress(const Device& d) {
   return hw::kMacAddressPrefix + std::string(text);
 }
 
+// CheckDevice: true when the device holds a configured product (library and product ids non-zero).
+static bool checkDevice(CommunicationAdaptor& adaptor) {
+  Device& d = adaptor.dev();
+  return d.libraryId != 0 && d.productId != 0;
+}
+
 static Ptr<DeviceInfo> detect(CommunicationAdaptor& adaptor) {
   auto info = std::make_shared<DeviceInfo>();
   info->state = adaptor.dev();
@@ -133,11 +139,9 @@ SD_ENTRY(void*, CommunicationAdaptor_BeginDetectDevice, (void* h), auto& a = sel
          return beginAsync([&](AsyncResult& r) { r.objectValue = detect(a); });)
 SD_ENTRY(void*, CommunicationAdaptor_EndDetectDevice, (void* h, void* r), self<CommunicationAdaptor>(h);
          return out(std::static_pointer_cast<DeviceInfo>(endAsync(r).objectValue));)
-// CheckDevice: true when the device holds a configured product (library and product ids non-zero).
-SD_ENTRY(int, CommunicationAdaptor_CheckDevice, (void* h), Device& d = self<CommunicationAdaptor>(h).dev();
-         return d.libraryId != 0 && d.productId != 0;)
+SD_ENTRY(int, CommunicationAdaptor_CheckDevice, (void* h), return checkDevice(self<CommunicationAdaptor>(h));)
 SD_ENTRY(void*, CommunicationAdaptor_BeginCheckDevice, (void* h), auto& a = self<CommunicationAdaptor>(h);
-         return beginAsync([&](AsyncResult& r) { Device& d = a.dev(); r.intValue = d.libraryId != 0 && d.productId != 0; });)
+         return beginAsync([&](AsyncResult& r) { r.intValue = checkDevice(a); });)
 SD_ENTRY(int, CommunicationAdaptor_EndCheckDevice, (void* h, void* r), self<CommunicationAdaptor>(h); return endAsync(r).intValue;)
 // CloseDevice releases the programmer link; the next call through the adaptor opens it again.
 SD_ENTRY(void, CommunicationAdaptor_CloseDevice, (void* h), self<CommunicationAdaptor>(h).dev();)
