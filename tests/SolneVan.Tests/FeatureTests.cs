@@ -19,12 +19,7 @@ public class FeatureTests
         "graph|1\ngraph|2\n" +
         "display|4|WDRC\ndisplay|8|Output levels\n";
 
-    static readonly Lazy<string> LibraryPath = new Lazy<string>(() =>
-    {
-        string path = Path.GetTempFileName();
-        File.WriteAllText(path, LibraryText);
-        return path;
-    });
+    static readonly Lazy<string> LibraryPath = new Lazy<string>(() => TestFiles.Write(LibraryText));
 
     static IProduct NewProduct() =>
         ProductManager.GetInstance().LoadLibraryFromFile(LibraryPath.Value).Products.GetById(5).CreateProduct();

@@ -16,8 +16,7 @@ public class LibraryTests
 
     static ILibrary Load(string text)
     {
-        string path = Path.GetTempFileName();
-        File.WriteAllText(path, text);
+        string path = TestFiles.Write(text);
         try { return ProductManager.GetInstance().LoadLibraryFromFile(path); }
         finally { File.Delete(path); }
     }
@@ -114,10 +113,7 @@ public class LibraryTests
     [Fact]
     public void DemoLibraryLoads()
     {
-        var dir = new DirectoryInfo(AppContext.BaseDirectory);
-        while (dir != null && !File.Exists(Path.Combine(dir.FullName, "stubs", "SDNative", "demo.library"))) dir = dir.Parent;
-        Assert.NotNull(dir);
-        ILibrary demo = ProductManager.GetInstance().LoadLibraryFromFile(Path.Combine(dir.FullName, "stubs", "SDNative", "demo.library"));
+        ILibrary demo = ProductManager.GetInstance().LoadLibraryFromFile(TestFiles.Sample("demo.library"));
         Assert.True(demo.Products.Count >= 2);
         Assert.True(demo.TransducerModels.Count >= 2);
     }

@@ -13,13 +13,11 @@ public class ManufacturingTests
 
     static IProductDefinition Definition()
     {
-        string path = Path.GetTempFileName();
-        File.WriteAllLines(path, new[] {
+        string path = TestFiles.Write(
             "library|60|Manufacturing test library|PLAT-M|24000",
             "product|61|Manufacturing test product|2|32",
             "param|memory|gain|integer|0|40|10||dB|Gain|Overall gain|G|Gain|0",
-            "param|memory|tilt|integer|0|10|2||dB|Tilt|Tilt|T|Tilt|0",
-        });
+            "param|memory|tilt|integer|0|10|2||dB|Tilt|Tilt|T|Tilt|0");
         return ProductManager.GetInstance().LoadLibraryFromFile(path).Products.GetById(ProductId);
     }
 

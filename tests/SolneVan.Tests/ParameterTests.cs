@@ -21,15 +21,8 @@ public class ParameterTests
         + Param("trim", "byte", "0|255|128") + Param("chip", "integer", "7|7|7", "", "system", 1) + Param("led", "boolean", "0|1|0", "", "system")
         + "model|MIC-A|1|11;12|100:1:0;1000:2:0\nmodel|REC-A|4|20|100:3:0\n";
 
-    static string TempFile(string text)
-    {
-        string path = Path.GetTempFileName();
-        File.WriteAllText(path, text);
-        return path;
-    }
-
     static IProductDefinition Definition() =>
-        ProductManager.GetInstance().LoadLibraryFromFile(TempFile(Library)).Products.GetById(501);
+        ProductManager.GetInstance().LoadLibraryFromFile(TestFiles.Write(Library)).Products.GetById(501);
 
     static IProduct Session(CommunicationPort port, bool configure = true)
     {
@@ -134,7 +127,7 @@ public class ParameterTests
     public void J11_ParameterFile()
     {
         IProduct product = Session(kRightPort);
-        string file = TempFile("# values\nparam|0|gain|25\nparam|1|corner|2\nparam|system|led|1\nmfgdata|2|0A0B\nvoicealert|01020304\n");
+        string file = TestFiles.Write("# values\nparam|0|gain|25\nparam|1|corner|2\nparam|system|led|1\nmfgdata|2|0A0B\nvoicealert|01020304\n");
         Func<int> deviceGain = () =>
         {
             IProduct reader = Session(kRightPort, configure: false);
@@ -159,7 +152,7 @@ public class ParameterTests
 
         // Voice alerts are stored only with their flag: one past the alert memory fails only then.
         product.LoadParamFile(file, false, false, true);
-        string tooLarge = TempFile("voicealert|" + new string('A', 2 * 5000) + "\n");
+        string tooLarge = TestFiles.Write("voicealert|" + new string('A', 2 * 5000) + "\n");
         product.LoadParamFile(tooLarge, true, true, false);
         Fails("E_VOICE_ALERT_MEMORY_FULL", () => product.LoadParamFile(tooLarge, false, false, true));
     }
@@ -205,10 +198,8 @@ public class ParameterTests
     [Fact]
     public void J25_Example()
     {
-        string dir = AppContext.BaseDirectory;
-        while (!File.Exists(Path.Combine(dir, "stubs/SDNative/demo.library"))) dir = Path.GetDirectoryName(dir);
         var output = new StringWriter();
-        int readBack = Example.Run(Path.Combine(dir, "stubs/SDNative/demo.library"), output);
+        int readBack = Example.Run(TestFiles.Sample("demo.library"), output);
         Assert.EndsWith($" = {readBack} from the device{Environment.NewLine}", output.ToString());
         Assert.Contains($" to {readBack}{Environment.NewLine}", output.ToString());
     }
@@ -234,7 +225,7 @@ public class ParameterTests
         Fails("E_INVALID_MEMORY", () => product.ReadParameters(kNvmMemory15));
         Fails("E_INVALID_MEMORY", () => product.CurrentMemory = kNvmMemory2);
         Fails("E_INVALID_MEMORY", () => product.SwitchToMemory(kSystemNvmMemory));
-        Fails("E_INVALID_MEMORY", () => Load(product, TempFile("param|2|gain|1\n")));
+        Fails("E_INVALID_MEMORY", () => Load(product, TestFiles.Write("param|2|gain|1\n")));
     }
 
     [Fact]
@@ -242,9 +233,9 @@ public class ParameterTests
     {
         IProduct product = Definition().CreateProduct();
         Fails("E_FILE_NOT_FOUND", () => Load(product, "/no/such/file.param"));
-        Fails("E_UNKNOWN_PARAMETER", () => Load(product, TempFile("param|0|gain|1\nparam|0|chip|7\n")));
-        Fails("E_PARAM_FILE_MALFORMED", () => Load(product, TempFile("param|0|gain\n")));
-        Fails("E_PARAM_FILE_MALFORMED", () => Load(product, TempFile("mfgdata|0|0G\n")));
+        Fails("E_UNKNOWN_PARAMETER", () => Load(product, TestFiles.Write("param|0|gain|1\nparam|0|chip|7\n")));
+        Fails("E_PARAM_FILE_MALFORMED", () => Load(product, TestFiles.Write("param|0|gain\n")));
+        Fails("E_PARAM_FILE_MALFORMED", () => Load(product, TestFiles.Write("mfgdata|0|0G\n")));
         // Nothing of a refused file was set.
         Assert.Equal(10, P(product, 0, "gain").Value);
     }

@@ -13,16 +13,14 @@ public class SessionTests
     // Product 1 carries a firmware update, product 2 none. RMS of product 1: mean(10, 100) = 55.
     static ILibrary WriteLibrary()
     {
-        string path = Path.GetTempFileName();
-        File.WriteAllLines(path, new[] {
+        string path = TestFiles.Write(
             "library|77|Session test library|PLAT-S|16000",
             "product|1|With update|2|8|FW-NEXT|2.1.0|1.4.0",
             "param|memory|gain|double|0|40|10||dB|Gain|Overall gain|G|Gain|0",
             "param|memory|mpo|integer|80|120|100||dB|MPO|Output limit|M|Limiter|0",
             "param|system|beep|boolean|0|1|1|||Beep|Power-on beep|S|System|0",
             "product|2|Without update|1|4",
-            "param|memory|gain|double|0|40|20||dB|Gain|Overall gain|G|Gain|0",
-        });
+            "param|memory|gain|double|0|40|20||dB|Gain|Overall gain|G|Gain|0");
         return Manager.LoadLibraryFromFile(path);
     }
 
@@ -97,8 +95,7 @@ public class SessionTests
         Assert.Equal(installed, withUpdate.UpdateDevice(adaptor));
 
         // MFi info: one record a line, the index picks the line.
-        string mfi = Path.GetTempFileName();
-        File.WriteAllLines(mfi, new[] { "MFI-RECORD-A", "MFI-RECORD-B" });
+        string mfi = TestFiles.Write("MFI-RECORD-A", "MFI-RECORD-B");
         Assert.Equal("MFI-RECORD-B", withUpdate.UpdateMFiInfoOnDevice(mfi, 1, adaptor));
         Done(withUpdate.BeginUpdateMFiInfoOnDevice(mfi, 0, adaptor));
     }

@@ -32,8 +32,7 @@ public class WirelessTests
     // A library with one product of three memories and a manufacturer data area of four bytes.
     static IProductDefinition Definition()
     {
-        string path = Path.GetTempFileName();
-        File.WriteAllText(path, "library|77|Wireless tests|WL|16000\nproduct|7701|Remote|3|4\n" +
+        string path = TestFiles.Write("library|77|Wireless tests|WL|16000\nproduct|7701|Remote|3|4\n" +
             "param|memory|gain|integer|0|40|20||dB|Gain|Overall gain|G|Gain|0\n");
         return Manager.LoadLibraryFromFile(path).Products.GetById(7701);
     }
@@ -54,8 +53,7 @@ public class WirelessTests
 
         // The iOS list holds the connected devices that carry MFi info.
         Assert.DoesNotContain(Manager.iOSGetConnectedDevices().Cast<IiOSConnectedDevice>(), d => d.Id == ad.Id);
-        string mfi = Path.GetTempFileName();
-        File.WriteAllText(mfi, "MFI-TOKEN-22\n");
+        string mfi = TestFiles.Write("MFI-TOKEN-22\n");
         Definition().UpdateMFiInfoOnDevice(mfi, 0, wireless);
         Assert.Contains(Manager.iOSGetConnectedDevices().Cast<IiOSConnectedDevice>(), d => d.Id == ad.Id && d.Name == ad.Name);
 
