@@ -8,7 +8,7 @@ using System.Threading;
 /// Wraps a native asynchronous operation handle. Begin methods return it, and the matching End
 /// method takes it back.
 /// </summary>
-internal class AsyncResult : SDObject, System.IAsyncResult {
+public class AsyncResult : SDObject, System.IAsyncResult {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
   private ManualResetEvent waitHandle;

@@ -1,5 +1,5 @@
 namespace SolneVan {
-internal class csharpbindings {
+public class csharpbindings {
   /// <summary>
   /// Each value is read once from the native library when this class is first used, and is fixed
   /// after that.

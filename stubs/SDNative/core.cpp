@@ -73,7 +73,7 @@ static Ptr<ProductManager> manager() {
 }
 
 static unsigned& languageRef(SDObject& object, int index) {
-  if (index < 0 || index >= 3) fail("E_INDEX_OUT_OF_RANGE", "language reference slot " + std::to_string(index));
+  if (index < 0 || index >= kLanguageRefCount) fail("E_INDEX_OUT_OF_RANGE", "language reference slot " + std::to_string(index));
   return object.languageRefs[index];
 }
 
@@ -83,6 +83,14 @@ using namespace sd;
 
 SD_EXPORT void SWIGRegisterExceptionCallbacks_csharpbindings(ExceptionCallback callback) { g_raise = callback; }
 SD_EXPORT void SWIGRegisterStringCallback_csharpbindings(StringCallback callback) { g_string = callback; }
+
+// The constants that the managed csharpbindings class reads once.
+SD_ENTRY(const char*, AMPSTRING_get, (), return str(hw::kAmpString);)
+SD_ENTRY(int, NULL_get, (), return hw::kNull;)
+SD_ENTRY(int, kProductManagerClassId_get, (), return hw::kProductManagerClassId;)
+SD_ENTRY(int, JAVA_LANGUAGE_REF_get, (), return kJavaLanguageRef;)
+SD_ENTRY(int, COM_LANGUAGE_REF_get, (), return kComLanguageRef;)
+SD_ENTRY(int, PYTHON_LANGUAGE_REF_get, (), return kPythonLanguageRef;)
 
 SD_EXPORT void CSharp_SolneVan_delete_SDObject(void* h) { delete static_cast<Ptr<SDObject>*>(h); }
 SD_ENTRY(unsigned, SDObject_GetLanguageRef, (void* h, int index), return languageRef(self<SDObject>(h), index);)

@@ -54,6 +54,9 @@ constexpr int kVolumeMin = -126, kVolumeMax = -1, kVolumeDefault = -20;
 constexpr int kBatteryLevel = 1250;  // millivolts the radio reports
 constexpr const char* kManufacturerName = "SolneVan";
 constexpr const char* kHardwareRevision = "B";
+constexpr const char* kAmpString = "&";           // the AMPSTRING constant
+constexpr int kNull = 0;                          // the NULL constant
+constexpr int kProductManagerClassId = 0x504D;    // the ProductManager's class id
 }  // namespace hw
 
 // ParameterSpace values (see src/SolneVan.cs).
@@ -76,9 +79,11 @@ void report(const SDError& e);
 const char* str(const std::string& s);
 
 // ---- Objects and handles ------------------------------------------------------------------------
+// The slots of SDObject::languageRefs, one each for JAVA, COM and PYTHON references.
+enum { kJavaLanguageRef = 0, kComLanguageRef = 1, kPythonLanguageRef = 2, kLanguageRefCount = 3 };
 struct SDObject {
   virtual ~SDObject() = default;
-  unsigned languageRefs[3] = {0, 0, 0};  // one slot each for JAVA, COM and PYTHON references
+  unsigned languageRefs[kLanguageRefCount] = {0, 0, 0};
 };
 template <class T> using Ptr = std::shared_ptr<T>;
 

@@ -33,11 +33,11 @@ public class ManagerTests
     public void J3_LanguageReferences()
     {
         IProductManager manager = ProductManager.GetInstance();
-        manager.SetLanguageRef(0, 11);
-        manager.SetLanguageRef(2, 33);
-        Assert.Equal(11u, manager.GetLanguageRef(0));
-        Assert.Equal(0u, manager.GetLanguageRef(1));
-        Assert.Equal(33u, ProductManager.GetInstance().GetLanguageRef(2));
+        manager.SetLanguageRef(csharpbindings.JAVA_LANGUAGE_REF, 11);
+        manager.SetLanguageRef(csharpbindings.PYTHON_LANGUAGE_REF, 33);
+        Assert.Equal(11u, manager.GetLanguageRef(csharpbindings.JAVA_LANGUAGE_REF));
+        Assert.Equal(0u, manager.GetLanguageRef(csharpbindings.COM_LANGUAGE_REF));
+        Assert.Equal(33u, ProductManager.GetInstance().GetLanguageRef(csharpbindings.PYTHON_LANGUAGE_REF));
     }
 
     [Fact]

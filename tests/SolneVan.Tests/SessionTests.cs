@@ -140,6 +140,26 @@ public class SessionTests
     }
 
     [Fact]
+    public void J26_AsyncResult()
+    {
+        IProduct product = WriteLibrary().Products.GetById(2).CreateProduct();
+        // A Begin call with no End: its error surfaces at GetResult.
+        var failed = (AsyncResult)product.BeginConfigureDevice();
+        Assert.True(failed.IsFinished);
+        Assert.StartsWith("E_NOT_INITIALIZED", Error(() => failed.GetResult()));
+
+        product.InitializeDevice(Adaptor(CommunicationPort.kRightPort));
+        var good = (AsyncResult)product.BeginMuteDevice(false);
+        good.GetResult();
+        Assert.True(good.IsFinished && good.AsyncWaitHandle.WaitOne(0));
+        Assert.Equal(good.ProgressMaximum, good.GetProgressValue());
+        Assert.False(good.IsCanceled);
+        good.Cancel();
+        Assert.True(good.IsCanceled);
+        product.CloseDevice();
+    }
+
+    [Fact]
     public void UnknownInterfaceIsAnError()
     {
         Assert.StartsWith("E_UNKNOWN_INTERFACE", Error(() => Manager.CreateCommunicationInterface("NO-SUCH-LINK", CommunicationPort.kLeftPort, "")));
