@@ -41,6 +41,7 @@ static const ErrorInfo kErrors[] = {
     {"E_UNKNOWN_DEVICE", 26, "Unknown device", "No advertising or bonded device has that id."},
     {"E_NO_ADAPTOR", 27, "No adaptor", "No communication adaptor was set."},
     {"E_CHIRP_TOOL_NOT_RUN", 28, "Chirp tool not run", "The chirp tool has not been run on this product."},
+    {"E_AIRPLANE_MODE", 29, "Airplane mode", "The device's radio is off in airplane mode."},
 };
 
 const ErrorInfo* findError(const std::string& name) {

@@ -52,6 +52,7 @@ static void setConnected(CommunicationAdaptor& adaptor, bool connected) {
   std::string uuid = d.uuid();
   // Connecting needs the device to advertise or to hold this uuid's bond; it then bonds and stops advertising.
   if (connected && !d.advertising && !bonded(d, uuid)) fail("E_UNKNOWN_DEVICE", uuid);
+  if (connected && d.airplaneMode) fail("E_AIRPLANE_MODE", uuid);  // the radio is off
   if (connected && !bonded(d, uuid)) d.bonds.push_back(uuid);
   if (connected) d.advertising = false;
   adaptor.connected = d.connected = connected;
@@ -79,13 +80,13 @@ using namespace sd;
 SD_ENTRY(void, CommunicationAdaptor_EnterPairingMode, (void* h), self<CommunicationAdaptor>(h).dev().advertising = true;)
 SD_ENTRY(void, CommunicationAdaptor_ClearBondTableOnDevice, (void* h), self<CommunicationAdaptor>(h).dev().bonds.clear();)
 
-// A scan lists every advertising device; clearBondTable also clears the bonds of those devices.
+// A scan lists every advertising device that is not in airplane mode; clearBondTable also clears the bonds of those devices.
 SD_ENTRY(void*, ProductManager_BeginScanForWirelessDevices,
          (void* h, int type, const char* comPort, int port, const char* options, int clearBondTable), self<ProductManager>(h);
          return beginAsync([&](AsyncResult& r) {
            auto list = std::make_shared<ScanList>();
            for (Device* d : allDevices())
-             if (d->advertising) {
+             if (d->advertising && !d->airplaneMode) {
                if (clearBondTable) d->bonds.clear();
                auto ad = std::make_shared<AdvertisementData>();
                ad->name = nameOf(*d);

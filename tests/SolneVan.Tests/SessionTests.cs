@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using SolneVan;
 using Xunit;
 
@@ -119,6 +120,9 @@ public class SessionTests
         product.ResetDevice();
         Assert.True(product.Rebooted);
         product.EnableAirplaneMode();
+        adaptor.EnterPairingMode();  // the radio is off: no scan lists the device by its "<product>-<serial>" name
+        Assert.DoesNotContain(Manager.EndScanForWirelessDevices(Manager.BeginScanForWirelessDevices(WirelessProgrammerType.kPlatformDefault,
+            "", CommunicationPort.kUnknownPort, "", false)).Cast<IAdvertisementData>(), a => a.Name == "1-" + adaptor.DetectDevice().SerialId);
         Assert.Equal((int)CommunicationPort.kRightPort, product.Ear);
         Assert.True(product.BatteryAverageVoltage > 0);
         Assert.Matches("^([0-9A-F]{2}:){5}[0-9A-F]{2}$", product.DeviceMACAddress);
