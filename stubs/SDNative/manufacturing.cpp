@@ -144,11 +144,11 @@ SD_ENTRY(int, Manufacturing__GetNumberOfLevelDetectors, (void* h), self<Manufact
 SD_ENTRY(void, Manufacturing_GenerateTone, (void* h, int frequency, int amplitude), Manufacturing& m = self<Manufacturing>(h);
          m.dev(); m.toneOn = true; m.toneFrequency = frequency; m.toneAmplitude = amplitude;)
 SD_ENTRY(void, Manufacturing_StopTone, (void* h), Manufacturing& m = self<Manufacturing>(h); m.dev(); m.toneOn = false;)
-// Detector i (0-based) reads port i + 1.
+// Detector i (0-based) reads port i + 1; entries past the last detector are left as they were.
 SD_ENTRY(void, Manufacturing_ReadLevelDetectors, (void* h, int length, double* levels), Manufacturing& m = self<Manufacturing>(h);
-         if (length < 0 || length > hw::kNumberOfLevelDetectors) fail("E_INDEX_OUT_OF_RANGE", "length " + std::to_string(length));
+         if (length < 0) fail("E_INDEX_OUT_OF_RANGE", "length " + std::to_string(length));
          if (length > 0 && !levels) fail("E_INVALID_ARGUMENT", "no level array");
-         for (int i = 0; i < length; i++) levels[i] = m.level(i + 1);)
+         for (int i = 0; i < std::min(length, hw::kNumberOfLevelDetectors); i++) levels[i] = m.level(i + 1);)
 SD_ENTRY(double, Manufacturing_ReadLevelDetector, (void* h, int port), return self<Manufacturing>(h).level(port);)
 SD_ENTRY(double, Manufacturing_ReadPreampGain, (void* h, int port), return self<Manufacturing>(h).preampGain(port);)
 SD_ENTRY(void, Manufacturing_SetCompensationGain, (void* h, int port, double gain), Manufacturing::checkPort(port);

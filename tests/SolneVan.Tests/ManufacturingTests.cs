@@ -63,8 +63,10 @@ public class ManufacturingTests
         manufacturing.SetCompensationGain(TransducerPort.kMicrophone2, -1.5);
         Assert.Equal(-1.5, manufacturing.GetCompensationGainValue(TransducerPort.kMicrophone2));
         manufacturing.GenerateTone(1000, 60);
-        var levels = new double[manufacturing.NumberOfLevelDetectors];
+        var levels = new double[manufacturing.NumberOfLevelDetectors + 1];
+        levels[^1] = -99;
         manufacturing.ReadLevelDetectors(levels.Length, levels);
+        Assert.Equal(-99, levels[^1]);  // one entry per detector; the rest stays as it was
         Assert.Equal(60 + DeviceGain + 1, levels[0]);
         Assert.Equal(60 + DeviceGain + 2 - 1.5, levels[1]);
         Assert.Equal(levels[2], manufacturing.ReadLevelDetector(TransducerPort.kTelecoil));
