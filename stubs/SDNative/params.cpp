@@ -42,9 +42,12 @@ bool valid(const ParamDef& def, double value) {
   return value >= def.min && value <= def.max && (!isWhole(def.type) || value == std::floor(value));
 }
 
-void setValue(Parameter& p, double value) {
+void checkValue(const Parameter& p, double value) {
   if (p.def->constant) fail("E_PARAMETER_CONSTANT", p.def->id);
   if (!valid(*p.def, value)) fail("E_VALUE_OUT_OF_RANGE", p.def->id + " = " + std::to_string(value));
+}
+void setValue(Parameter& p, double value) {
+  checkValue(p, value);
   p.value = value;
 }
 
@@ -122,6 +125,7 @@ void loadParamFile(Product& product, const std::string& path, bool configure, bo
       Ptr<Parameter> p = memory.parameters->find(f[2]);
       if (!p) fail("E_UNKNOWN_PARAMETER", where + ": " + f[2]);
       values.emplace_back(p, number(f[3], malformed));
+      checkValue(*p, values.back().second);
     } else if (f[0] == "mfgdata" && f.size() == 3) {
       mfgData.emplace_back((int)number(f[1], malformed), hexBytes(f[2], malformed));
     } else if (f[0] == "voicealert" && f.size() == 2) {

@@ -236,6 +236,7 @@ public class ParameterTests
         Fails("E_UNKNOWN_PARAMETER", () => Load(product, TestFiles.Write("param|0|gain|1\nparam|0|chip|7\n")));
         Fails("E_PARAM_FILE_MALFORMED", () => Load(product, TestFiles.Write("param|0|gain\n")));
         Fails("E_PARAM_FILE_MALFORMED", () => Load(product, TestFiles.Write("mfgdata|0|0G\n")));
+        Fails("E_VALUE_OUT_OF_RANGE", () => Load(product, TestFiles.Write("param|0|gain|1\nparam|0|gain|41\n")));
         // Nothing of a refused file was set.
         Assert.Equal(10, P(product, 0, "gain").Value);
     }
