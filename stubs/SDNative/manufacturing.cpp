@@ -163,6 +163,7 @@ SD_ENTRY(void, Manufacturing_SetParameterLockKey, (void* h, int k0, int k1, int 
 // the serial id and the parameter lock key set earlier.
 SD_ENTRY(void, Manufacturing_ConfigureDevice, (void* h), Manufacturing& m = self<Manufacturing>(h);
          Device& device = m.dev();
+         checkUnlocked(device);
          if (m.product) { if (!m.product->adaptor) m.product->adaptor = m.adaptor; configureDevice(*m.product); }
          if (m.serialSet) device.serialId = m.serial;
          if (m.keySet) std::copy(m.key, m.key + 4, device.lockKey);)

@@ -32,6 +32,10 @@ int ardIdOf(const Product& product) {
   return sum;
 }
 
+void checkUnlocked(Device& device) {
+  if (device.locked) fail("E_PARAMETER_LOCKED", device.interfaceName + " port " + std::to_string(device.port));
+}
+
 namespace {
 
 bool isWhole(int type) { return type != kDouble; }
@@ -58,10 +62,6 @@ double fromDouble(const ParamDef& def, double value) {
   for (size_t i = 0; i < def.listValues.size(); i++)
     if (def.listValues[i] == value) return (double)i;
   return -1;
-}
-
-void checkUnlocked(Device& device) {
-  if (device.locked) fail("E_PARAMETER_LOCKED", device.interfaceName + " port " + std::to_string(device.port));
 }
 
 // WriteParameters: the product's values of that memory go to the device's memory of that space.
@@ -134,6 +134,7 @@ void loadParamFile(Product& product, const std::string& path, bool configure, bo
       malformed();
     }
   }
+  if (configure) checkUnlocked(product.device());
   for (auto& v : values) setValue(*v.first, v.second);
   if (configure) configureDevice(product);
   if (manufacturerData)

@@ -245,6 +245,7 @@ void writeManufacturerData(Device& device, int areaLength, int offset, int lengt
 std::vector<unsigned char> readManufacturerData(Device& device, int areaLength, int offset, int length);
 void storeVoiceAlert(Device& device, int length, const unsigned char* data);
 int voiceAlertsUsedMemory(const Device& device);
+void checkUnlocked(Device& device);  // E_PARAMETER_LOCKED while parameter access is locked (params.cpp)
 
 // ---- Events (wireless.cpp) ----------------------------------------------------------------------
 struct Event : SDObject { int type = 0; std::string data; };  // EventType

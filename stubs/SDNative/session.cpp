@@ -10,6 +10,7 @@ namespace sd {
 
 void configureDevice(Product& product) {
   Device& device = product.device();
+  checkUnlocked(device);
   device.libraryId = product.definition->libraryId;
   device.productId = product.definition->productId;
   device.numberOfMemories = (int)product.memories->items.size();

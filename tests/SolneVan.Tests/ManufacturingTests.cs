@@ -138,6 +138,7 @@ public class ManufacturingTests
         product.InitializeDevice(adaptor);
         adaptor.LockParameterAccess();
         Assert.StartsWith("E_PARAMETER_LOCKED", Assert.ThrowsAny<Exception>(() => product.WriteParameters(ParameterSpace.kActiveMemory)).Message);
+        Assert.StartsWith("E_PARAMETER_LOCKED", Assert.ThrowsAny<Exception>(() => product.ConfigureDevice()).Message);
         adaptor.UnlockParameterAccess(1, 2, 3, 4);
         product.WriteParameters(ParameterSpace.kActiveMemory);
     }
