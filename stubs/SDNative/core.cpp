@@ -154,9 +154,9 @@ std::vector<Device*> allDevices() {
   return result;
 }
 std::string Device::uuid() const {
-  char text[40];
-  snprintf(text, sizeof text, "5D000000-0000-4000-8000-%012X", slot);
-  return text;
+  char text[16];
+  snprintf(text, sizeof text, "%012X", slot);
+  return hw::kUuidPrefix + std::string(text);
 }
 
 // The device's manufacturer data area of the definition's length, checked for offset..offset+length.

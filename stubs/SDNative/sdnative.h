@@ -44,6 +44,7 @@ constexpr const char* kRadioBootloaderVersion = "0.9.1";
 constexpr const char* kRadioSoftDeviceVersion = "7.2.0";
 constexpr double kBatteryAverageVoltage = 1.25;
 constexpr const char* kMacAddressPrefix = "02:5D:";  // followed by four bytes of the device slot
+constexpr const char* kUuidPrefix = "5D000000-0000-4000-8000-";  // followed by six bytes of the device slot
 constexpr int kVoiceAlertMemory = 4096;                // bytes of voice-alert memory
 constexpr int kNumberOfLevelDetectors = 4;
 constexpr const char* kTestBoxNames[] = {"TB-1", "TB-2"};
