@@ -135,7 +135,7 @@ void loadParamFile(Product& product, const std::string& path, bool configure, bo
     }
   }
   if (configure) checkUnlocked(product.device());
-  for (auto& v : values) setValue(*v.first, v.second);
+  for (auto& v : values) v.first->value = v.second;  // each was checked as it was read
   if (configure) configureDevice(product);
   if (manufacturerData)
     for (auto& d : mfgData)
