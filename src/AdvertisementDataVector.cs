@@ -160,7 +160,7 @@ internal class AdvertisementDataVector : IDisposable, IEnumerable<AdvertisementD
 
   private AdvertisementData getitem(int index) {
     IntPtr cPtr = csharpbindingsPINVOKE.AdvertisementDataVector_getitem(swigCPtr, index);
-    AdvertisementData ret = (cPtr == IntPtr.Zero) ? null : new AdvertisementData(cPtr, true);
+    AdvertisementData ret = (cPtr == IntPtr.Zero) ? null : new AdvertisementData(cPtr, false);
     if (csharpbindingsPINVOKE.SWIGPendingException.Pending) throw csharpbindingsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -160,7 +160,7 @@ internal class ConnectedDeviceVector : IDisposable, IEnumerable<ConnectedDevice>
 
   private ConnectedDevice getitem(int index) {
     IntPtr cPtr = csharpbindingsPINVOKE.ConnectedDeviceVector_getitem(swigCPtr, index);
-    ConnectedDevice ret = (cPtr == IntPtr.Zero) ? null : new ConnectedDevice(cPtr, true);
+    ConnectedDevice ret = (cPtr == IntPtr.Zero) ? null : new ConnectedDevice(cPtr, false);
     if (csharpbindingsPINVOKE.SWIGPendingException.Pending) throw csharpbindingsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

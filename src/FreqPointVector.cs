@@ -160,7 +160,7 @@ internal class FreqPointVector : IDisposable, IEnumerable<FreqPoint>, IEnumerabl
 
   private FreqPoint getitem(int index) {
     IntPtr cPtr = csharpbindingsPINVOKE.FreqPointVector_getitem(swigCPtr, index);
-    FreqPoint ret = (cPtr == IntPtr.Zero) ? null : new FreqPoint(cPtr, true);
+    FreqPoint ret = (cPtr == IntPtr.Zero) ? null : new FreqPoint(cPtr, false);
     if (csharpbindingsPINVOKE.SWIGPendingException.Pending) throw csharpbindingsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

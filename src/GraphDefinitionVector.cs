@@ -124,8 +124,8 @@ internal class GraphDefinitionVector : IDisposable, IEnumerable<GraphDefinition>
     // Example: with Count 5, index 3 and count 3, 3 + 3 = 6 is more than 5, so this throws.
     if (index+count > this.Count || arrayIndex+count > array.Length)
       throw new ArgumentException("Number of elements to copy is too large.");
-    // Elements come from getitemcopy, while the indexer uses getitem. Both wrap an owning
-    // GraphDefinition for each element.
+    // Elements come from getitemcopy, which wraps an owning copy of each element, while the
+    // indexer uses getitem, which refers to the element in place.
     for (int i=0; i<count; i++)
       array.SetValue(getitemcopy(index+i), arrayIndex+i);
   }
@@ -275,7 +275,7 @@ internal class GraphDefinitionVector : IDisposable, IEnumerable<GraphDefinition>
 
   private GraphDefinition getitem(int index) {
     IntPtr cPtr = csharpbindingsPINVOKE.GraphDefinitionVector_getitem(swigCPtr, index);
-    GraphDefinition ret = (cPtr == IntPtr.Zero) ? null : new GraphDefinition(cPtr, true);
+    GraphDefinition ret = (cPtr == IntPtr.Zero) ? null : new GraphDefinition(cPtr, false);
     if (csharpbindingsPINVOKE.SWIGPendingException.Pending) throw csharpbindingsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

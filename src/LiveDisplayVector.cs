@@ -72,8 +72,8 @@ internal class LiveDisplayVector : IDisposable, global::System.Collections.Gener
     }
 
     /// <summary>
-    /// The getter builds a new owning wrapper on every read, so two reads of one index return
-    /// different managed objects.
+    /// The getter builds a new wrapper on every read, so two reads of one index return different
+    /// managed objects; each refers to the element in place and does not own it.
     /// </summary>
     public LiveDisplay this[int index]  {
       get {
@@ -208,7 +208,7 @@ internal class LiveDisplayVector : IDisposable, global::System.Collections.Gener
       bool moveOkay = (currentIndex+1 < size) && (size == currentSize);
       if (moveOkay) {
 	currentIndex++;
-        // Goes through the indexer, so each step creates a new owning wrapper.
+        // Goes through the indexer, so each step creates a new wrapper that does not own its element.
         currentObject = collectionRef[currentIndex];
       } else {
         currentObject = null;
@@ -278,7 +278,7 @@ internal class LiveDisplayVector : IDisposable, global::System.Collections.Gener
   }
 
   /// <summary>
-  /// Like getitem, the result is wrapped with ownership and freed by its own Dispose or finalizer.
+  /// Unlike getitem, the result is a copy wrapped with ownership and freed by its own Dispose or finalizer.
   /// </summary>
   private LiveDisplay getitemcopy(int index) {
     IntPtr cPtr = csharpbindingsPINVOKE.LiveDisplayVector_getitemcopy(swigCPtr, index);
@@ -289,7 +289,7 @@ internal class LiveDisplayVector : IDisposable, global::System.Collections.Gener
 
   private LiveDisplay getitem(int index) {
     IntPtr cPtr = csharpbindingsPINVOKE.LiveDisplayVector_getitem(swigCPtr, index);
-    LiveDisplay ret = (cPtr == IntPtr.Zero) ? null : new LiveDisplay(cPtr, true);
+    LiveDisplay ret = (cPtr == IntPtr.Zero) ? null : new LiveDisplay(cPtr, false);
     if (csharpbindingsPINVOKE.SWIGPendingException.Pending) throw csharpbindingsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

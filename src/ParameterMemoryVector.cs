@@ -160,7 +160,7 @@ internal class ParameterMemoryVector : IDisposable, IEnumerable<ParameterMemory>
 
   private ParameterMemory getitem(int index) {
     IntPtr cPtr = csharpbindingsPINVOKE.ParameterMemoryVector_getitem(swigCPtr, index);
-    ParameterMemory ret = (cPtr == IntPtr.Zero) ? null : new ParameterMemory(cPtr, true);
+    ParameterMemory ret = (cPtr == IntPtr.Zero) ? null : new ParameterMemory(cPtr, false);
     if (csharpbindingsPINVOKE.SWIGPendingException.Pending) throw csharpbindingsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -160,7 +160,7 @@ internal class ParameterVector : IDisposable, IEnumerable<Parameter>, IEnumerabl
 
   private Parameter getitem(int index) {
     IntPtr cPtr = csharpbindingsPINVOKE.ParameterVector_getitem(swigCPtr, index);
-    Parameter ret = (cPtr == IntPtr.Zero) ? null : new Parameter(cPtr, true);
+    Parameter ret = (cPtr == IntPtr.Zero) ? null : new Parameter(cPtr, false);
     if (csharpbindingsPINVOKE.SWIGPendingException.Pending) throw csharpbindingsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -160,7 +160,7 @@ internal class ProductDefinitionVector : IDisposable, IEnumerable<ProductDefinit
 
   private ProductDefinition getitem(int index) {
     IntPtr cPtr = csharpbindingsPINVOKE.ProductDefinitionVector_getitem(swigCPtr, index);
-    ProductDefinition ret = (cPtr == IntPtr.Zero) ? null : new ProductDefinition(cPtr, true);
+    ProductDefinition ret = (cPtr == IntPtr.Zero) ? null : new ProductDefinition(cPtr, false);
     if (csharpbindingsPINVOKE.SWIGPendingException.Pending) throw csharpbindingsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -160,7 +160,7 @@ internal class TestBoxVector : IDisposable, IEnumerable<TestBox>, IEnumerable {
 
   private TestBox getitem(int index) {
     IntPtr cPtr = csharpbindingsPINVOKE.TestBoxVector_getitem(swigCPtr, index);
-    TestBox ret = (cPtr == IntPtr.Zero) ? null : new TestBox(cPtr, true);
+    TestBox ret = (cPtr == IntPtr.Zero) ? null : new TestBox(cPtr, false);
     if (csharpbindingsPINVOKE.SWIGPendingException.Pending) throw csharpbindingsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -160,7 +160,7 @@ internal class TransducerModelVector : IDisposable, IEnumerable<TransducerModel>
 
   private TransducerModel getitem(int index) {
     IntPtr cPtr = csharpbindingsPINVOKE.TransducerModelVector_getitem(swigCPtr, index);
-    TransducerModel ret = (cPtr == IntPtr.Zero) ? null : new TransducerModel(cPtr, true);
+    TransducerModel ret = (cPtr == IntPtr.Zero) ? null : new TransducerModel(cPtr, false);
     if (csharpbindingsPINVOKE.SWIGPendingException.Pending) throw csharpbindingsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

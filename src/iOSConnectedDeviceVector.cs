@@ -160,7 +160,7 @@ internal class iOSConnectedDeviceVector : IDisposable, IEnumerable<iOSConnectedD
 
   private iOSConnectedDevice getitem(int index) {
     IntPtr cPtr = csharpbindingsPINVOKE.iOSConnectedDeviceVector_getitem(swigCPtr, index);
-    iOSConnectedDevice ret = (cPtr == IntPtr.Zero) ? null : new iOSConnectedDevice(cPtr, true);
+    iOSConnectedDevice ret = (cPtr == IntPtr.Zero) ? null : new iOSConnectedDevice(cPtr, false);
     if (csharpbindingsPINVOKE.SWIGPendingException.Pending) throw csharpbindingsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

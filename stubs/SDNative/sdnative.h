@@ -130,11 +130,12 @@ template <class R, class F> R guard(F f) {
 // An entry point whose body runs under the error guard: SD_ENTRY(int, Foo__GetBar, (void* h), return ...;)
 #define SD_ENTRY(RET, NAME, PARAMS, ...) \
   SD_EXPORT RET CSharp_SolneVan_##NAME PARAMS { return sd::guard<RET>([&]() -> RET { __VA_ARGS__ }); }
-// A vector handed out by a list's GetVector: its size and its elements, for enumeration.
+// A vector handed out by a list's GetVector: its size and its elements, for enumeration. getitem
+// refers to the element in place in the vector; the caller does not own it.
 #define SD_VECTOR(V, T)                                                                             \
   SD_ENTRY(unsigned, V##_size, (void* v), return (unsigned)static_cast<std::vector<sd::Ptr<sd::T>>*>(v)->size();) \
   SD_ENTRY(void*, V##_getitem, (void* v, int i), auto& vec = *static_cast<std::vector<sd::Ptr<sd::T>>*>(v);     \
-           return sd::out(vec[sd::checkIndex(i, vec.size())]);)
+           return &vec[sd::checkIndex(i, vec.size())];)
 
 namespace sd {
 

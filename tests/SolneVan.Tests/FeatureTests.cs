@@ -52,8 +52,10 @@ public class FeatureTests
         Assert.False(graphs.ContainsId(GraphId.kUnknownGraph));
         Assert.Null(graphs.GetById(GraphId.kUnknownGraph));
         var ids = new List<GraphId>();
+        // Disposing an enumerated definition leaves the list's own element in place.
+        foreach (IGraphDefinition definition in graphs) { ids.Add(definition.Id); ((IDisposable)definition).Dispose(); }
         foreach (IGraphDefinition definition in graphs) ids.Add(definition.Id);
-        Assert.Equal(new[] { GraphId.kFrequencyResponse, GraphId.kInputOutput }, ids);
+        Assert.Equal(new[] { GraphId.kFrequencyResponse, GraphId.kInputOutput, GraphId.kFrequencyResponse, GraphId.kInputOutput }, ids);
 
         // Gain g = 12 + 2 from the current memory: input/output adds g, frequency response is g + f/1000.
         IGraph io = graphs.GetById(GraphId.kInputOutput).CreateGraph();
