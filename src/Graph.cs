@@ -27,9 +27,7 @@ internal class Graph : SDObject, IGraph {
   /// so delete_Graph runs at most once, and the lock keeps concurrent calls from overlapping.
   /// </summary>
   public override void Dispose() {
-    bool lockTaken = false;
-    try {
-      System.Threading.Monitor.Enter(this, ref lockTaken);
+    lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwnDerived) {
           swigCMemOwnDerived = false;
@@ -39,9 +37,6 @@ internal class Graph : SDObject, IGraph {
       }
       GC.SuppressFinalize(this);
       base.Dispose();
-    }
-    finally {
-      if (lockTaken) System.Threading.Monitor.Exit(this);
     }
   }
 

@@ -21,9 +21,7 @@ internal class GraphDefinitionList : SDObject, IGraphDefinitionList, IEnumerable
   }
 
   public override void Dispose() {
-    bool lockTaken = false;
-    try {
-      System.Threading.Monitor.Enter(this, ref lockTaken);
+    lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwnDerived) {
           swigCMemOwnDerived = false;
@@ -33,9 +31,6 @@ internal class GraphDefinitionList : SDObject, IGraphDefinitionList, IEnumerable
       }
       GC.SuppressFinalize(this);
       base.Dispose();
-    }
-    finally {
-      if (lockTaken) System.Threading.Monitor.Exit(this);
     }
   }
 

@@ -24,9 +24,7 @@ internal class IndexedTextList : SDObject, IIndexedTextList {
   }
 
   public override void Dispose() {
-    bool lockTaken = false;
-    try {
-      System.Threading.Monitor.Enter(this, ref lockTaken);
+    lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwnDerived) {
           swigCMemOwnDerived = false;
@@ -36,9 +34,6 @@ internal class IndexedTextList : SDObject, IIndexedTextList {
       }
       GC.SuppressFinalize(this);
       base.Dispose();
-    }
-    finally {
-      if (lockTaken) System.Threading.Monitor.Exit(this);
     }
   }
 

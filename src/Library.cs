@@ -23,9 +23,7 @@ internal class Library : SDObject, ILibrary {
   }
 
   public override void Dispose() {
-    bool lockTaken = false;
-    try {
-      System.Threading.Monitor.Enter(this, ref lockTaken);
+    lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwnDerived) {
           swigCMemOwnDerived = false;
@@ -35,9 +33,6 @@ internal class Library : SDObject, ILibrary {
       }
       GC.SuppressFinalize(this);
       base.Dispose();
-    }
-    finally {
-      if (lockTaken) System.Threading.Monitor.Exit(this);
     }
   }
 

@@ -27,9 +27,7 @@ internal class doubleVector : IDisposable, IEnumerable<double>, IEnumerable {
   /// vector, and only when it owns it.
   /// </summary>
   public virtual void Dispose() {
-    bool lockTaken = false;
-    try {
-      System.Threading.Monitor.Enter(this, ref lockTaken);
+    lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if(swigCMemOwn) {
           swigCMemOwn = false;
@@ -38,9 +36,6 @@ internal class doubleVector : IDisposable, IEnumerable<double>, IEnumerable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
-    }
-    finally {
-      if (lockTaken) System.Threading.Monitor.Exit(this);
     }
   }
 
