@@ -149,8 +149,7 @@ internal class AdvertisementDataVector : IDisposable, IEnumerable<AdvertisementD
   /// Returns uint; Count casts it to int.
   /// </summary>
   private uint size() {
-    uint ret = csharpbindingsPINVOKE.AdvertisementDataVector_size(swigCPtr);
-    return ret;
+    return csharpbindingsPINVOKE.AdvertisementDataVector_size(swigCPtr);
   }
 
   private AdvertisementData getitem(int index) {

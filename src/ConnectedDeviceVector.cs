@@ -149,8 +149,7 @@ internal class ConnectedDeviceVector : IDisposable, IEnumerable<ConnectedDevice>
   /// Returns uint; Count casts it to int.
   /// </summary>
   private uint size() {
-    uint ret = csharpbindingsPINVOKE.ConnectedDeviceVector_size(swigCPtr);
-    return ret;
+    return csharpbindingsPINVOKE.ConnectedDeviceVector_size(swigCPtr);
   }
 
   private ConnectedDevice getitem(int index) {

@@ -149,8 +149,7 @@ internal class FreqPointVector : IDisposable, IEnumerable<FreqPoint>, IEnumerabl
   /// Returns uint; Count casts it to int.
   /// </summary>
   private uint size() {
-    uint ret = csharpbindingsPINVOKE.FreqPointVector_size(swigCPtr);
-    return ret;
+    return csharpbindingsPINVOKE.FreqPointVector_size(swigCPtr);
   }
 
   private FreqPoint getitem(int index) {

@@ -234,13 +234,11 @@ internal class GraphDefinitionVector : IDisposable, IEnumerable<GraphDefinition>
   /// Returns uint; Count and Capacity cast it to int.
   /// </summary>
   private uint size() {
-    uint ret = csharpbindingsPINVOKE.GraphDefinitionVector_size(swigCPtr);
-    return ret;
+    return csharpbindingsPINVOKE.GraphDefinitionVector_size(swigCPtr);
   }
 
   private uint capacity() {
-    uint ret = csharpbindingsPINVOKE.GraphDefinitionVector_capacity(swigCPtr);
-    return ret;
+    return csharpbindingsPINVOKE.GraphDefinitionVector_capacity(swigCPtr);
   }
 
   private void reserve(uint n) {

@@ -250,13 +250,11 @@ internal class LiveDisplayVector : IDisposable, global::System.Collections.Gener
   }
 
   private uint size() {
-    uint ret = csharpbindingsPINVOKE.LiveDisplayVector_size(swigCPtr);
-    return ret;
+    return csharpbindingsPINVOKE.LiveDisplayVector_size(swigCPtr);
   }
 
   private uint capacity() {
-    uint ret = csharpbindingsPINVOKE.LiveDisplayVector_capacity(swigCPtr);
-    return ret;
+    return csharpbindingsPINVOKE.LiveDisplayVector_capacity(swigCPtr);
   }
 
   private void reserve(uint n) {

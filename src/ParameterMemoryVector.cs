@@ -149,8 +149,7 @@ internal class ParameterMemoryVector : IDisposable, IEnumerable<ParameterMemory>
   /// Returns uint; Count casts it to int.
   /// </summary>
   private uint size() {
-    uint ret = csharpbindingsPINVOKE.ParameterMemoryVector_size(swigCPtr);
-    return ret;
+    return csharpbindingsPINVOKE.ParameterMemoryVector_size(swigCPtr);
   }
 
   private ParameterMemory getitem(int index) {

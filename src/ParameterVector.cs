@@ -149,8 +149,7 @@ internal class ParameterVector : IDisposable, IEnumerable<Parameter>, IEnumerabl
   /// Returns uint; Count casts it to int.
   /// </summary>
   private uint size() {
-    uint ret = csharpbindingsPINVOKE.ParameterVector_size(swigCPtr);
-    return ret;
+    return csharpbindingsPINVOKE.ParameterVector_size(swigCPtr);
   }
 
   private Parameter getitem(int index) {

@@ -149,8 +149,7 @@ internal class ProductDefinitionVector : IDisposable, IEnumerable<ProductDefinit
   /// Returns uint; Count casts it to int.
   /// </summary>
   private uint size() {
-    uint ret = csharpbindingsPINVOKE.ProductDefinitionVector_size(swigCPtr);
-    return ret;
+    return csharpbindingsPINVOKE.ProductDefinitionVector_size(swigCPtr);
   }
 
   private ProductDefinition getitem(int index) {

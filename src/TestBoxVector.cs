@@ -149,8 +149,7 @@ internal class TestBoxVector : IDisposable, IEnumerable<TestBox>, IEnumerable {
   /// Returns uint; Count casts it to int.
   /// </summary>
   private uint size() {
-    uint ret = csharpbindingsPINVOKE.TestBoxVector_size(swigCPtr);
-    return ret;
+    return csharpbindingsPINVOKE.TestBoxVector_size(swigCPtr);
   }
 
   private TestBox getitem(int index) {

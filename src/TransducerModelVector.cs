@@ -149,8 +149,7 @@ internal class TransducerModelVector : IDisposable, IEnumerable<TransducerModel>
   /// Returns uint; Count casts it to int.
   /// </summary>
   private uint size() {
-    uint ret = csharpbindingsPINVOKE.TransducerModelVector_size(swigCPtr);
-    return ret;
+    return csharpbindingsPINVOKE.TransducerModelVector_size(swigCPtr);
   }
 
   private TransducerModel getitem(int index) {

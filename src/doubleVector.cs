@@ -149,8 +149,7 @@ internal class doubleVector : IDisposable, IEnumerable<double>, IEnumerable {
   /// Returns uint; Count casts it to int.
   /// </summary>
   private uint size() {
-    uint ret = csharpbindingsPINVOKE.doubleVector_size(swigCPtr);
-    return ret;
+    return csharpbindingsPINVOKE.doubleVector_size(swigCPtr);
   }
 
   private double getitem(int index) {

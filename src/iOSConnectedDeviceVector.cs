@@ -149,8 +149,7 @@ internal class iOSConnectedDeviceVector : IDisposable, IEnumerable<iOSConnectedD
   /// Returns uint; Count casts it to int.
   /// </summary>
   private uint size() {
-    uint ret = csharpbindingsPINVOKE.iOSConnectedDeviceVector_size(swigCPtr);
-    return ret;
+    return csharpbindingsPINVOKE.iOSConnectedDeviceVector_size(swigCPtr);
   }
 
   private iOSConnectedDevice getitem(int index) {

@@ -149,8 +149,7 @@ internal class stringVector : IDisposable, IEnumerable<string>, IEnumerable {
   /// Returns uint; Count casts it to int.
   /// </summary>
   private uint size() {
-    uint ret = csharpbindingsPINVOKE.stringVector_size(swigCPtr);
-    return ret;
+    return csharpbindingsPINVOKE.stringVector_size(swigCPtr);
   }
 
   private string getitem(int index) {
