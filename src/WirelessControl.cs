@@ -24,7 +24,7 @@ internal class WirelessControl : SDObject, IWirelessControl {
   /// A null wrapper maps to a zero handle, so the native call receives a null pointer instead of
   /// throwing here.
   /// </summary>
-  internal new static HandleRef getCPtr(WirelessControl obj) {
+  internal static HandleRef getCPtr(WirelessControl obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
   /// <summary>
