@@ -512,8 +512,8 @@ namespace SolneVan {
             return ret;
         }
 
-        public virtual void PlayAcousticIndicator(String arg0) {
-            csharpbindingsPINVOKE.Product_PlayAcousticIndicator(swigCPtr, arg0);
+        public virtual void PlayAcousticIndicator(String eventArg) {
+            csharpbindingsPINVOKE.Product_PlayAcousticIndicator(swigCPtr, eventArg);
             if (csharpbindingsPINVOKE.SWIGPendingException.Pending) throw csharpbindingsPINVOKE.SWIGPendingException.Retrieve();
         }
 
