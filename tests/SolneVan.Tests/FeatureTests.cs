@@ -4,7 +4,7 @@ using System.IO;
 using SolneVan;
 using Xunit;
 
-// Graphs, live displays, device logs, voice alerts and the chirp tool (J15-J19). These tests use
+// Graphs, live displays, device logs, voice alerts and the chirp tool. These tests use
 // the devices on CommunicationPort.kUnknownPort of "HI-PRO" (logs), "NOAHlink" (voice alerts)
 // and "CAA" (live displays, chirp tool, a full alert memory).
 public class FeatureTests
@@ -43,7 +43,7 @@ public class FeatureTests
     }
 
     [Fact]
-    public void J15_Graphs()
+    public void Graphs()
     {
         IProduct product = NewProduct();
         IGraphDefinitionList graphs = product.Graphs;
@@ -81,7 +81,7 @@ public class FeatureTests
     }
 
     [Fact]
-    public void J16_LiveDisplays()
+    public void LiveDisplays()
     {
         IProduct product = Session("CAA", out _);
         ILiveDisplayList displays = product.LiveDisplays;
@@ -105,7 +105,7 @@ public class FeatureTests
     }
 
     [Fact]
-    public void J17_DeviceLogs()
+    public void DeviceLogs()
     {
         IProduct product = Session("HI-PRO", out ICommunicationAdaptor adaptor);
         product.ResetDataLog(LogType.kUsageTime);
@@ -131,7 +131,7 @@ public class FeatureTests
     }
 
     [Fact]
-    public void J18_VoiceAlertsAndIndicators()
+    public void VoiceAlertsAndIndicators()
     {
         IProduct product = Session("NOAHlink", out ICommunicationAdaptor adaptor);
         int used = product.ReadVoiceAlertsUsedMemory(), count = product.GetAlertsCount();
@@ -166,7 +166,7 @@ public class FeatureTests
     }
 
     [Fact]
-    public void J19_ChirpTool()
+    public void ChirpTool()
     {
         IProduct product = Session("CAA", out _);
         product.InputSignal = InputSignalType.kPureTone;

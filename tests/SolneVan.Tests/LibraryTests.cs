@@ -22,7 +22,7 @@ public class LibraryTests
     }
 
     [Fact]
-    public void J4_ProductLibrary()
+    public void ProductLibrary()
     {
         ILibrary library = Load(TwoProducts);
         Assert.Equal(42, library.LibraryId);
@@ -51,7 +51,7 @@ public class LibraryTests
     }
 
     [Fact]
-    public void J5_LibraryTransducerModels()
+    public void LibraryTransducerModels()
     {
         ITransducerModelList models = Load(TwoProducts).TransducerModels;
         Assert.Equal(2, models.Count);

@@ -5,7 +5,7 @@ using Xunit;
 public class ManagerTests
 {
     [Fact]
-    public void J1_Manager()
+    public void Manager()
     {
         IProductManager manager = ProductManager.GetInstance();
         Assert.NotEqual(0u, manager.Version);
@@ -19,7 +19,7 @@ public class ManagerTests
     }
 
     [Fact]
-    public void J2_Errors()
+    public void Errors()
     {
         IProductManager manager = ProductManager.GetInstance();
         int code = manager.GetErrorCodeFromName("E_NOT_INITIALIZED");
@@ -30,7 +30,7 @@ public class ManagerTests
     }
 
     [Fact]
-    public void J3_LanguageReferences()
+    public void LanguageReferences()
     {
         IProductManager manager = ProductManager.GetInstance();
         manager.SetLanguageRef(csharpbindings.JAVA_LANGUAGE_REF, 11);

@@ -4,7 +4,7 @@ using System.Linq;
 using SolneVan;
 using Xunit;
 
-// Manufacturing, test boxes and the parameter lock (J12, J20, J21), on the CAA left and right ports.
+// Manufacturing, test boxes and the parameter lock, on the CAA left and right ports.
 public class ManufacturingTests
 {
     const int ProductId = 61;
@@ -36,7 +36,7 @@ public class ManufacturingTests
     }
 
     [Fact]
-    public void J12_ParameterLock()
+    public void ParameterLock()
     {
         IManufacturing manufacturing = Configured(CommunicationPort.kLeftPort, out var adaptor, out _);
         manufacturing.SetParameterLockKey(7, 8, 9, 10);
@@ -48,7 +48,7 @@ public class ManufacturingTests
     }
 
     [Fact]
-    public void J20_Manufacturing()
+    public void Manufacturing()
     {
         IManufacturing manufacturing = Configured(CommunicationPort.kRightPort, out var adaptor, out _);
         manufacturing.SetSerialID(4711);
@@ -79,7 +79,7 @@ public class ManufacturingTests
     }
 
     [Fact]
-    public void J21_TestBoxes()
+    public void TestBoxes()
     {
         IManufacturing manufacturing = Configured(CommunicationPort.kRightPort, out _, out _);
         ITestBoxList boxes = manufacturing.TestBoxList;

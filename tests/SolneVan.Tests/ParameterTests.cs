@@ -9,7 +9,8 @@ using static SolneVan.ParameterType;
 using static SolneVan.TransducerPort;
 using static SolneVan.TransducerModelType;
 
-// J9-J11, J13, J14, J25. Devices: NOAHlink on the left and right ports only.
+// Parameters, memories, parameter files, manufacturer data, transducer models and the README
+// example. Devices: NOAHlink on the left and right ports only.
 public class ParameterTests
 {
     static string Param(string id, string type, string range, string values = "", string space = "memory", int constant = 0) =>
@@ -40,7 +41,7 @@ public class ParameterTests
     static void Fails(string error, Action call) => Assert.StartsWith(error, Assert.ThrowsAny<Exception>(call).Message);
 
     [Fact]
-    public void J9_Parameters()
+    public void Parameters()
     {
         IProduct product = Definition().CreateProduct();
         Assert.Equal((2, 2), (product.Memories.Count, product.Memories.Cast<IParameterMemory>().Count()));
@@ -98,7 +99,7 @@ public class ParameterTests
     }
 
     [Fact]
-    public void J10_MemoriesOnTheDevice()
+    public void MemoriesOnTheDevice()
     {
         IProduct first = Session(kLeftPort);
         P(first, 1, "gain").Value = 30;
@@ -124,7 +125,7 @@ public class ParameterTests
     }
 
     [Fact]
-    public void J11_ParameterFile()
+    public void ParameterFile()
     {
         IProduct product = Session(kRightPort);
         string file = TestFiles.Write("# values\nparam|0|gain|25\nparam|1|corner|2\nparam|system|led|1\nmfgdata|2|0A0B\nvoicealert|01020304\n");
@@ -158,7 +159,7 @@ public class ParameterTests
     }
 
     [Fact]
-    public void J13_ManufacturerData()
+    public void ManufacturerData()
     {
         IProduct product = Session(kLeftPort);
         product.WriteManufacturerData(0, 4, new byte[] { 1, 2, 3, 4 });
@@ -172,7 +173,7 @@ public class ParameterTests
     }
 
     [Fact]
-    public void J14_ProductTransducerModels()
+    public void ProductTransducerModels()
     {
         IProduct product = Session(kRightPort);
         ITransducerModel mic = product.GetDefaultTransducerModel(kMicrophone1);
@@ -196,7 +197,7 @@ public class ParameterTests
     }
 
     [Fact]
-    public void J25_Example()
+    public void ReadmeExample()
     {
         var output = new StringWriter();
         int readBack = Example.Run(TestFiles.Sample("demo.library"), output);

@@ -4,7 +4,8 @@ using System.Linq;
 using SolneVan;
 using Xunit;
 
-// J6-J8 on interface "HI-PRO": only J6 writes to the left port's device (it must find it blank);
+// Programmer, detection, update and product sessions on interface "HI-PRO": only
+// WiredProgrammerAndDetection writes to the left port's device (it must find it blank);
 // the other tests use the right port.
 public class SessionTests
 {
@@ -32,7 +33,7 @@ public class SessionTests
     static string Error(Action call) => Assert.ThrowsAny<Exception>(call).Message;
 
     [Fact]
-    public void J6_WiredProgrammerAndDetection()
+    public void WiredProgrammerAndDetection()
     {
         ILibrary library = WriteLibrary();
         ICommunicationAdaptor adaptor = Adaptor(CommunicationPort.kLeftPort);
@@ -70,7 +71,7 @@ public class SessionTests
     }
 
     [Fact]
-    public void J7_CompatibilityAndFirmwareUpdate()
+    public void CompatibilityAndFirmwareUpdate()
     {
         ILibrary library = WriteLibrary();
         IProductDefinition withUpdate = library.Products.GetById(1), without = library.Products.GetById(2);
@@ -102,7 +103,7 @@ public class SessionTests
     }
 
     [Fact]
-    public void J8_ProductSession()
+    public void ProductSession()
     {
         IProductDefinition definition = WriteLibrary().Products.GetById(1);
         ICommunicationAdaptor adaptor = Adaptor(CommunicationPort.kRightPort);
@@ -144,7 +145,7 @@ public class SessionTests
     }
 
     [Fact]
-    public void J26_AsyncResult()
+    public void AsyncResultStates()
     {
         IProduct product = WriteLibrary().Products.GetById(2).CreateProduct();
         // A Begin call with no End: its error surfaces at GetResult.

@@ -38,7 +38,7 @@ public class WirelessTests
     }
 
     [Fact]
-    public void J22_WirelessDiscoveryAndConnection()
+    public void WirelessDiscoveryAndConnection()
     {
         ICommunicationAdaptor wired = Wired(CommunicationPort.kLeftPort);
         IAdvertisementData ad = Advertise(wired);
@@ -66,7 +66,7 @@ public class WirelessTests
     }
 
     [Fact]
-    public void J23_Events()
+    public void Events()
     {
         IEventHandler handler = Manager.GetEventHandler();
         ICommunicationAdaptor wireless = Manager.CreateWirelessCommunicationInterface(Advertise(Wired(CommunicationPort.kLeftPort)).Id);
@@ -86,7 +86,7 @@ public class WirelessTests
     }
 
     [Fact]
-    public void J24_WirelessRemoteControl()
+    public void WirelessRemoteControl()
     {
         ICommunicationAdaptor wired = Wired(CommunicationPort.kRightPort);
         IProduct product = Definition().CreateProduct();
