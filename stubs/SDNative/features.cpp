@@ -180,18 +180,14 @@ static Ptr<LiveDisplay> displayByType(void* list, int type) {
 
 using namespace sd;
 
-SD_OBJECT(GraphDefinitionList)
+SD_LIST(GraphDefinitionList, GraphDefinitionVector, GraphDefinition)
 SD_OBJECT(GraphDefinition)
 SD_OBJECT(Graph)
-SD_VECTOR(GraphDefinitionVector, GraphDefinition)
 SD_ENTRY(void*, Product__GetGraphs, (void* h), auto& product = handle<Product>(h); auto list = std::make_shared<GraphDefinitionList>();
          for (int id : product->definition->graphIds) list->items.push_back(std::make_shared<GraphDefinition>(id, product));
          return out(list);)
-SD_ENTRY(int, GraphDefinitionList__GetCount, (void* h), return (int)self<GraphDefinitionList>(h).items.size();)
-SD_ENTRY(void*, GraphDefinitionList_GetItem, (void* h, unsigned index), return out(self<GraphDefinitionList>(h).at(index));)
 SD_ENTRY(void*, GraphDefinitionList_GetById, (void* h, int id), return out(graphById(h, id));)
 SD_ENTRY(int, GraphDefinitionList_ContainsId, (void* h, int id), return graphById(h, id) != nullptr;)
-SD_ENTRY(void*, GraphDefinitionList_GetVector, (void* h), return &self<GraphDefinitionList>(h).items;)
 SD_ENTRY(int, GraphDefinition__GetId, (void* h), return self<GraphDefinition>(h).id;)
 SD_ENTRY(void*, GraphDefinition_CreateGraph, (void* h), return out(createGraph(self<GraphDefinition>(h)));)
 SD_ENTRY(int, Graph__GetId, (void* h), return self<Graph>(h).id;)
@@ -201,17 +197,13 @@ SD_ENTRY(void, Graph_SetDomain, (void* h, int length, double* data), Graph& grap
          graph.domain.assign(data, data + length); graph.hasDomain = true;)
 SD_ENTRY(void, Graph_CalculatePoints, (void* h, int length, double* data), calculatePoints(self<Graph>(h), length, data);)
 
-SD_OBJECT(LiveDisplayList)
+SD_LIST(LiveDisplayList, LiveDisplayVector, LiveDisplay)
 SD_OBJECT(LiveDisplay)
-SD_VECTOR(LiveDisplayVector, LiveDisplay)
 SD_ENTRY(void*, Product__GetLiveDisplays, (void* h), auto& product = handle<Product>(h); auto list = std::make_shared<LiveDisplayList>();
          for (auto& def : product->definition->liveDisplays) list->items.push_back(std::make_shared<LiveDisplay>(def, product));
          return out(list);)
-SD_ENTRY(int, LiveDisplayList__GetCount, (void* h), return (int)self<LiveDisplayList>(h).items.size();)
-SD_ENTRY(void*, LiveDisplayList_GetItem, (void* h, unsigned index), return out(self<LiveDisplayList>(h).at(index));)
 SD_ENTRY(void*, LiveDisplayList_GetById, (void* h, int type), return out(displayByType(h, type));)
 SD_ENTRY(int, LiveDisplayList_ContainsId, (void* h, int type), return displayByType(h, type) != nullptr;)
-SD_ENTRY(void*, LiveDisplayList_GetVector, (void* h), return &self<LiveDisplayList>(h).items;)
 SD_ENTRY(const char*, LiveDisplay__GetName, (void* h), return str(self<LiveDisplay>(h).def.name);)
 SD_ENTRY(int, LiveDisplay__GetType, (void* h), return self<LiveDisplay>(h).def.type;)
 SD_ENTRY(void, LiveDisplay_Start, (void* h), LiveDisplay& d = self<LiveDisplay>(h); d.product->device(); d.started = true;)

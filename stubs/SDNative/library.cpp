@@ -177,11 +177,7 @@ SD_ENTRY(void*, ProductManager_LoadLibraryFromFile, (void* h, const char* path),
          return out(loadLibrary(path ? path : ""));)
 SD_OBJECT(Library)
 SD_ENTRY(void*, Library__GetProducts, (void* h), return out(self<Library>(h).products);)
-SD_OBJECT(ProductDefinitionList)
-SD_ENTRY(int, ProductDefinitionList__GetCount, (void* h), return (int)self<ProductDefinitionList>(h).items.size();)
-SD_ENTRY(void*, ProductDefinitionList_GetItem, (void* h, unsigned index), return out(self<ProductDefinitionList>(h).at(index));)
-SD_ENTRY(void*, ProductDefinitionList_GetVector, (void* h), return &self<ProductDefinitionList>(h).items;)
-SD_VECTOR(ProductDefinitionVector, ProductDefinition)
+SD_LIST(ProductDefinitionList, ProductDefinitionVector, ProductDefinition)
 
 namespace sd {
 static Ptr<ProductDefinition> productById(void* list, int id) {
@@ -219,13 +215,9 @@ SD_ENTRY(const char*, ProductDefinition__GetUpdateFirmwareVersion, (void* h), re
 SD_ENTRY(const char*, ProductDefinition__GetUpdateRadioApplicationVersion, (void* h),
          return str(self<ProductDefinition>(h).updateRadioApplicationVersion);)
 
-SD_OBJECT(TransducerModelList)
-SD_ENTRY(int, TransducerModelList__GetCount, (void* h), return (int)self<TransducerModelList>(h).items.size();)
-SD_ENTRY(void*, TransducerModelList_GetItem, (void* h, unsigned index), return out(self<TransducerModelList>(h).at(index));)
+SD_LIST(TransducerModelList, TransducerModelVector, TransducerModel)
 SD_ENTRY(void*, TransducerModelList_GetByIdAndType, (void* h, const char* id, int type), return out(modelByIdAndType(h, id, type));)
 SD_ENTRY(int, TransducerModelList_Contains, (void* h, const char* id, int type), return modelByIdAndType(h, id, type) != nullptr;)
-SD_ENTRY(void*, TransducerModelList_GetVector, (void* h), return &self<TransducerModelList>(h).items;)
-SD_VECTOR(TransducerModelVector, TransducerModel)
 
 SD_OBJECT(TransducerModel)
 SD_ENTRY(const char*, TransducerModel__GetId, (void* h), return str(self<TransducerModel>(h).id);)
@@ -237,11 +229,7 @@ SD_ENTRY(void, TransducerModel_ArdId, (void* h, int length, int* data), auto& id
          std::copy(ids.begin(), ids.begin() + std::min<size_t>(length, ids.size()), data);)
 SD_ENTRY(void*, TransducerModel__GetData, (void* h), return out(self<TransducerModel>(h).data);)
 
-SD_OBJECT(FreqPointList)
-SD_ENTRY(int, FreqPointList__GetCount, (void* h), return (int)self<FreqPointList>(h).items.size();)
-SD_ENTRY(void*, FreqPointList_GetItem, (void* h, unsigned index), return out(self<FreqPointList>(h).at(index));)
-SD_ENTRY(void*, FreqPointList_GetVector, (void* h), return &self<FreqPointList>(h).items;)
-SD_VECTOR(FreqPointVector, FreqPoint)
+SD_LIST(FreqPointList, FreqPointVector, FreqPoint)
 
 SD_OBJECT(FreqPoint)
 SD_ENTRY(double, FreqPoint__GetFrequency, (void* h), return self<FreqPoint>(h).frequency;)

@@ -175,11 +175,7 @@ SD_ENTRY(void, Manufacturing_WriteVoiceAlert, (void* h, int length, const unsign
          storeVoiceAlert(self<Manufacturing>(h).dev(), length, data);)
 SD_ENTRY(void*, Manufacturing__GetTestBoxList, (void* h), return out(self<Manufacturing>(h).testBoxes);)
 
-SD_OBJECT(TestBoxList)
-SD_ENTRY(void*, TestBoxList_GetVector, (void* h), return &self<TestBoxList>(h).items;)
-SD_VECTOR(TestBoxVector, TestBox)
-SD_ENTRY(int, TestBoxList__GetCount, (void* h), return (int)self<TestBoxList>(h).items.size();)
-SD_ENTRY(void*, TestBoxList_GetItem, (void* h, unsigned index), return out(self<TestBoxList>(h).at(index));)
+SD_LIST(TestBoxList, TestBoxVector, TestBox)
 static Ptr<TestBox> testBoxById(void* h, const char* id) {
   for (auto& box : self<TestBoxList>(h).items)
     if (id && box->name == id) return box;

@@ -179,20 +179,12 @@ using namespace sd;
 // ---- Memories and parameter lists ----
 SD_ENTRY(void*, Product__GetMemories, (void* h), return out(self<Product>(h).memories);)
 SD_ENTRY(void*, Product__GetSystemMemory, (void* h), return out(self<Product>(h).systemMemory);)
-SD_OBJECT(ParameterMemoryList)
-SD_ENTRY(int, ParameterMemoryList__GetCount, (void* h), return (int)self<ParameterMemoryList>(h).items.size();)
-SD_ENTRY(void*, ParameterMemoryList_GetItem, (void* h, unsigned index), return out(self<ParameterMemoryList>(h).at(index));)
-SD_ENTRY(void*, ParameterMemoryList_GetVector, (void* h), return &self<ParameterMemoryList>(h).items;)
-SD_VECTOR(ParameterMemoryVector, ParameterMemory)
+SD_LIST(ParameterMemoryList, ParameterMemoryVector, ParameterMemory)
 SD_OBJECT(ParameterMemory)
 SD_ENTRY(void*, ParameterMemory__GetParameters, (void* h), return out(self<ParameterMemory>(h).parameters);)
-SD_OBJECT(ParameterList)
-SD_ENTRY(int, ParameterList__GetCount, (void* h), return (int)self<ParameterList>(h).items.size();)
-SD_ENTRY(void*, ParameterList_GetItem, (void* h, unsigned index), return out(self<ParameterList>(h).at(index));)
+SD_LIST(ParameterList, ParameterVector, Parameter)
 SD_ENTRY(void*, ParameterList_GetById, (void* h, const char* id), return out(self<ParameterList>(h).find(id ? id : ""));)
 SD_ENTRY(int, ParameterList_ContainsId, (void* h, const char* id), return self<ParameterList>(h).find(id ? id : "") != nullptr;)
-SD_ENTRY(void*, ParameterList_GetVector, (void* h), return &self<ParameterList>(h).items;)
-SD_VECTOR(ParameterVector, Parameter)
 
 // ---- Parameter ----
 static const ParamDef& def(void* h) { return *self<Parameter>(h).def; }

@@ -136,6 +136,14 @@ template <class R, class F> R guard(F f) {
   SD_ENTRY(unsigned, V##_size, (void* v), return (unsigned)static_cast<std::vector<sd::Ptr<sd::T>>*>(v)->size();) \
   SD_ENTRY(void*, V##_getitem, (void* v, int i), auto& vec = *static_cast<std::vector<sd::Ptr<sd::T>>*>(v);     \
            return &vec[sd::checkIndex(i, vec.size())];)
+// A list of SDK objects (an sd::ListOf<T>): its delete and upcast, Count, GetItem, and the vector
+// V that GetVector hands out.
+#define SD_LIST(L, V, T)                                                                                          \
+  SD_OBJECT(L)                                                                                                    \
+  SD_ENTRY(int, L##__GetCount, (void* h), return (int)sd::self<sd::L>(h).items.size();)                           \
+  SD_ENTRY(void*, L##_GetItem, (void* h, unsigned index), return sd::out(sd::self<sd::L>(h).at(index));)          \
+  SD_ENTRY(void*, L##_GetVector, (void* h), return &sd::self<sd::L>(h).items;)                                    \
+  SD_VECTOR(V, T)
 
 namespace sd {
 

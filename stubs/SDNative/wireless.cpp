@@ -99,11 +99,7 @@ SD_ENTRY(void*, ProductManager_BeginScanForWirelessDevices,
 SD_ENTRY(void*, ProductManager_EndScanForWirelessDevices, (void* h, void* a), self<ProductManager>(h);
          return out(std::static_pointer_cast<ScanList>(endAsync(a).objectValue));)
 
-SD_OBJECT(ScanList)
-SD_ENTRY(void*, ScanList_GetVector, (void* h), return &self<ScanList>(h).items;)
-SD_ENTRY(int, ScanList__GetCount, (void* h), return (int)self<ScanList>(h).items.size();)
-SD_ENTRY(void*, ScanList_GetItem, (void* h, unsigned index), return out(self<ScanList>(h).at(index));)
-SD_VECTOR(AdvertisementDataVector, AdvertisementData)
+SD_LIST(ScanList, AdvertisementDataVector, AdvertisementData)
 SD_OBJECT(AdvertisementData)
 SD_ENTRY(const char*, AdvertisementData__GetName, (void* h), return str(self<AdvertisementData>(h).name);)
 SD_ENTRY(const char*, AdvertisementData__GetId, (void* h), return str(self<AdvertisementData>(h).id);)
@@ -129,22 +125,14 @@ SD_ENTRY(void, CommunicationAdaptor_Disconnect, (void* h), setConnected(self<Com
 
 SD_ENTRY(void*, ProductManager_WirelessGetConnectedDevices, (void* h), self<ProductManager>(h);
          return out(connectedDevices<ConnectedDeviceList, ConnectedDevice>(false));)
-SD_OBJECT(ConnectedDeviceList)
-SD_ENTRY(void*, ConnectedDeviceList_GetVector, (void* h), return &self<ConnectedDeviceList>(h).items;)
-SD_ENTRY(int, ConnectedDeviceList__GetCount, (void* h), return (int)self<ConnectedDeviceList>(h).items.size();)
-SD_ENTRY(void*, ConnectedDeviceList_GetItem, (void* h, unsigned index), return out(self<ConnectedDeviceList>(h).at(index));)
-SD_VECTOR(ConnectedDeviceVector, ConnectedDevice)
+SD_LIST(ConnectedDeviceList, ConnectedDeviceVector, ConnectedDevice)
 SD_OBJECT(ConnectedDevice)
 SD_ENTRY(const char*, ConnectedDevice__GetName, (void* h), return str(self<ConnectedDevice>(h).name);)
 SD_ENTRY(const char*, ConnectedDevice__GetId, (void* h), return str(self<ConnectedDevice>(h).id);)
 
 SD_ENTRY(void*, ProductManager_iOSGetConnectedDevices, (void* h), self<ProductManager>(h);
          return out(connectedDevices<iOSConnectedDeviceList, iOSConnectedDevice>(true));)
-SD_OBJECT(iOSConnectedDeviceList)
-SD_ENTRY(void*, iOSConnectedDeviceList_GetVector, (void* h), return &self<iOSConnectedDeviceList>(h).items;)
-SD_ENTRY(int, iOSConnectedDeviceList__GetCount, (void* h), return (int)self<iOSConnectedDeviceList>(h).items.size();)
-SD_ENTRY(void*, iOSConnectedDeviceList_GetItem, (void* h, unsigned index), return out(self<iOSConnectedDeviceList>(h).at(index));)
-SD_VECTOR(iOSConnectedDeviceVector, iOSConnectedDevice)
+SD_LIST(iOSConnectedDeviceList, iOSConnectedDeviceVector, iOSConnectedDevice)
 SD_OBJECT(iOSConnectedDevice)
 SD_ENTRY(const char*, iOSConnectedDevice__GetName, (void* h), return str(self<iOSConnectedDevice>(h).name);)
 SD_ENTRY(const char*, iOSConnectedDevice__GetId, (void* h), return str(self<iOSConnectedDevice>(h).id);)
