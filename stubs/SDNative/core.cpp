@@ -74,8 +74,7 @@ static Ptr<ProductManager> manager() {
 }
 
 static unsigned& languageRef(SDObject& object, int index) {
-  if (index < 0 || index >= kLanguageRefCount) fail("E_INDEX_OUT_OF_RANGE", "language reference slot " + std::to_string(index));
-  return object.languageRefs[index];
+  return object.languageRefs[checkIndex(index, kLanguageRefCount, "language reference slot")];
 }
 
 }  // namespace sd
@@ -105,8 +104,7 @@ SD_ENTRY(void, ProductManager__SetBLEDriverPath, (void* h, const char* path),
          self<ProductManager>(h).bleDriverPath = path ? path : "";)
 SD_ENTRY(int, ProductManager_GetCommunicationInterfaceCount, (void* h), self<ProductManager>(h); return hw::kInterfaceCount;)
 SD_ENTRY(const char*, ProductManager_GetCommunicationInterfaceString, (void* h, int index), self<ProductManager>(h);
-         if (index < 0 || index >= hw::kInterfaceCount) fail("E_INDEX_OUT_OF_RANGE", "interface " + std::to_string(index));
-         return str(hw::kInterfaceNames[index]);)
+         return str(hw::kInterfaceNames[checkIndex(index, hw::kInterfaceCount, "interface")]);)
 
 static const ErrorInfo& errorByCode(int code) {
   const ErrorInfo* e = findError(code);

@@ -95,9 +95,10 @@ template <class T> Ptr<T>& handle(void* h) {
 template <class T> T& self(void* h) { return *handle<T>(h); }
 template <class T> void* out(const Ptr<T>& p) { return p ? new Ptr<T>(p) : nullptr; }
 
-// An index into a list or vector of the given size; past the end is E_INDEX_OUT_OF_RANGE.
-inline size_t checkIndex(long long index, size_t size) {
-  if (index < 0 || index >= (long long)size) fail("E_INDEX_OUT_OF_RANGE", "index " + std::to_string(index));
+// An index into a list, vector or slots of the given size; past the end is E_INDEX_OUT_OF_RANGE,
+// whose context names what was indexed.
+inline size_t checkIndex(long long index, size_t size, const char* what = "index") {
+  if (index < 0 || index >= (long long)size) fail("E_INDEX_OUT_OF_RANGE", what + (" " + std::to_string(index)));
   return (size_t)index;
 }
 
