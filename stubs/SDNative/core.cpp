@@ -58,9 +58,15 @@ const ErrorInfo* findError(int code) {
 
 void fail(const std::string& name, const std::string& context) { throw SDError{name, context}; }
 
-void report(const SDError& e) {
+// The adaptor the failed call went through (if any) records the error's code as its LastError.
+static const ErrorInfo* recordLastError(const SDError& e) {
   const ErrorInfo* info = findError(e.name);
   if (t_adaptor && info) t_adaptor->lastError = info->code;
+  return info;
+}
+
+void report(const SDError& e) {
+  const ErrorInfo* info = recordLastError(e);
   std::string message = e.name + ": " + (info ? info->text : "error");
   if (!e.context.empty()) message += ": " + e.context;
   if (g_raise) g_raise(message.c_str());
@@ -215,8 +221,7 @@ void* beginAsync(const std::function<void(AsyncResult&)>& work) {
   try {
     work(*result);
   } catch (const SDError& e) {
-    const ErrorInfo* info = findError(e.name);
-    if (t_adaptor && info) t_adaptor->lastError = info->code;
+    recordLastError(e);
     result->failed = true;
     result->error = e;
   }
