@@ -247,8 +247,11 @@ Device& Product::device() {
 ParameterMemory& Product::memory(int space) {
   if (space == kSystemNvmMemory || space == kSystemActiveMemory) return *systemMemory;
   if (space == kActiveMemory) space = currentMemory;
-  if (space < 0 || space >= (int)memories->items.size()) fail("E_INVALID_MEMORY", "memory " + std::to_string(space));
-  return *memories->items[space];
+  return *memories->items[storedMemory(space)];
+}
+int Product::storedMemory(int memory) const {
+  if (memory < 0 || memory >= (int)memories->items.size()) fail("E_INVALID_MEMORY", "memory " + std::to_string(memory));
+  return memory;
 }
 
 Ptr<ParameterList> parametersOf(const Ptr<ProductDefinition>& owner, const std::vector<ParamDef>& defs) {

@@ -85,11 +85,6 @@ void readMemory(Product& product, int space) {
   }
 }
 
-int storedMemory(Product& product, int memory) {
-  if (memory < 0 || memory >= (int)product.memories->items.size()) fail("E_INVALID_MEMORY", "memory " + std::to_string(memory));
-  return memory;
-}
-
 // ---- The parameter file ----
 std::vector<unsigned char> hexBytes(const std::string& text, const std::function<void()>& malformed) {
   std::vector<unsigned char> bytes;
@@ -121,7 +116,7 @@ void loadParamFile(Product& product, const std::string& path, bool configure, bo
     auto malformed = [&]() { fail("E_PARAM_FILE_MALFORMED", where); };
     std::vector<std::string> f = split(text, '|');
     if (f[0] == "param" && f.size() == 4) {
-      ParameterMemory& memory = f[1] == "system" ? *product.systemMemory : product.memory(storedMemory(product, (int)number(f[1], malformed)));
+      ParameterMemory& memory = f[1] == "system" ? *product.systemMemory : product.memory(product.storedMemory((int)number(f[1], malformed)));
       Ptr<Parameter> p = memory.parameters->find(f[2]);
       if (!p) fail("E_UNKNOWN_PARAMETER", where + ": " + f[2]);
       values.emplace_back(p, number(f[3], malformed));
@@ -235,9 +230,9 @@ SD_ENTRY(void*, IndexedTextList_GetVector, (void* h), return &self<IndexedTextLi
 
 // ---- Memories on the device ----
 SD_ENTRY(int, Product__GetCurrentMemory, (void* h), return self<Product>(h).currentMemory;)
-SD_ENTRY(void, Product__SetCurrentMemory, (void* h, int memory), Product& p = self<Product>(h); p.currentMemory = storedMemory(p, memory);)
+SD_ENTRY(void, Product__SetCurrentMemory, (void* h, int memory), Product& p = self<Product>(h); p.currentMemory = p.storedMemory(memory);)
 SD_ENTRY(void, Product_SwitchToMemory, (void* h, int memory), Product& p = self<Product>(h);
-         int m = storedMemory(p, memory); p.device().currentMemory = m; p.currentMemory = m;)
+         int m = p.storedMemory(memory); p.device().currentMemory = m; p.currentMemory = m;)
 // RefreshParameters: the device's current memory (when the product has it) becomes the
 // product's, and that memory's values are read back from the device.
 SD_ENTRY(void, Product_RefreshParameters, (void* h), Product& p = self<Product>(h); Device& d = p.device();

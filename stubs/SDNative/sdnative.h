@@ -333,7 +333,8 @@ struct Product : SDObject {
   Ptr<CommunicationAdaptor> adaptor;  // the session's, set by InitializeDevice
   Ptr<CommunicationAdaptor> closedAdaptor;  // the adaptor of a closed session: later device calls record their error on it
   Device& device();  // the session's device; no session: E_NOT_INITIALIZED
-  ParameterMemory& memory(int space);  // kSystemNvmMemory/kSystemActiveMemory: system; else E_INVALID_MEMORY past the count
+  ParameterMemory& memory(int space);  // kSystemNvmMemory/kSystemActiveMemory: system; kActiveMemory: current; else storedMemory
+  int storedMemory(int memory) const;  // a stored memory's number, 0 .. count - 1; else E_INVALID_MEMORY
   std::map<int, Ptr<TransducerModel>> transducerModels;  // TransducerPort -> model set on it
   int chirpToolStatus = 1;  // ChirpToolStatusType: not run
   std::vector<double> chirpFrequencyResponse, chirpImpulseResponse;
