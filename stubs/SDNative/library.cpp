@@ -47,7 +47,7 @@ struct Reader {
   }
   int parameterType(const std::string& text) const {
     static const char* names[] = {"", "integer", "double", "boolean", "indexedlist", "indexedtextlist", "byte"};
-    for (int i = 1; i < 7; i++)
+    for (int i = kInteger; i <= kByte; i++)
       if (text == names[i]) return i;
     malformed("unknown parameter type '" + text + "'");
   }

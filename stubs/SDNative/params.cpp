@@ -17,14 +17,14 @@
 
 namespace sd {
 
-// The ARD id configuring writes: the sum of the first ARD id of each model set on the product
-// (a model without ARD ids counts 0).
 // The double view: the listed value at the index for kIndexedList, the value itself otherwise.
 double doubleView(const ParamDef& def, double value) {
   if (def.type == kIndexedList && value >= 0 && value < def.listValues.size()) return def.listValues[(size_t)value];
   return value;
 }
 
+// The ARD id configuring writes: the sum of the first ARD id of each model set on the product
+// (a model without ARD ids counts 0).
 int ardIdOf(const Product& product) {
   int sum = 0;
   for (auto& entry : product.transducerModels)
